@@ -2,6 +2,7 @@ using ClassLibrary1;
 using System;
 using System.Windows.Forms;
 using TI_Controls;
+using Registers = TI_Controls.Registers;
 
 namespace BQ2414x
 {

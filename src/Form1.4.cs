@@ -2,11 +2,7 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 
-using USB_SAA_Driver;
-using TI_Controls.USB;
-using TI_Controls.Serialization;
 using TI_Controls.Registers;
-using TI_Controls.Updater;
 
 namespace BQ2414x
 {
