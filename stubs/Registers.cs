@@ -131,6 +131,7 @@ namespace TI_Controls.Registers
                 for (int bit = 0; bit < 8; bit++)
                 {
                     Label cell = NewLabel("0", 40 + (7 - bit) * CellWidth, y, CellWidth - 2);
+                    cell.Name = "bit_" + reg + "_" + bit;
                     cell.BorderStyle = BorderStyle.FixedSingle;
                     cell.Cursor = Cursors.Hand;
                     int b = bit;
@@ -141,8 +142,8 @@ namespace TI_Controls.Registers
                 }
                 hexLabels[reg] = NewLabel("0x00", 40 + 8 * CellWidth + 4, y, 44);
                 Controls.Add(hexLabels[reg]);
-                Controls.Add(NewButton("Read", 40 + 8 * CellWidth + 50, y, () => ReadRegister?.Invoke(this, new RegisterEvent(row))));
-                Controls.Add(NewButton("Write", 40 + 8 * CellWidth + 100, y, () => WriteRegister?.Invoke(this, new RegisterEvent(row))));
+                Controls.Add(NewButton("Read", "read_" + reg, 40 + 8 * CellWidth + 50, y, () => ReadRegister?.Invoke(this, new RegisterEvent(row))));
+                Controls.Add(NewButton("Write", "write_" + reg, 40 + 8 * CellWidth + 100, y, () => WriteRegister?.Invoke(this, new RegisterEvent(row))));
                 ShowRegister(reg);
             }
             ResumeLayout();
@@ -153,9 +154,9 @@ namespace TI_Controls.Registers
             return new Label { Text = text, Location = new Point(x, y), Size = new Size(width, RowHeight - 2), TextAlign = ContentAlignment.MiddleCenter };
         }
 
-        private static Button NewButton(string text, int x, int y, Action click)
+        private static Button NewButton(string text, string name, int x, int y, Action click)
         {
-            Button button = new Button { Text = text, Location = new Point(x, y), Size = new Size(48, RowHeight - 2) };
+            Button button = new Button { Text = text, Name = name, Location = new Point(x, y), Size = new Size(48, RowHeight - 2) };
             button.Click += (sender, e) => click();
             return button;
         }
