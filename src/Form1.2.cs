@@ -536,15 +536,15 @@ namespace BQ2414x
 			{
 				radioButton_T2_ChargerMode.Checked = false;
 				radioButton_T2_BoostMode.Checked = true;
-				T1_EnablesForBoostMode();
-				T1_FaultsListBoxBoostMode();
+				T2_EnablesForBoostMode();
+				T2_FaultsListBoxBoostMode();
 			}
 			else
 			{
 				radioButton_T2_ChargerMode.Checked = true;
 				radioButton_T2_BoostMode.Checked = false;
-				T1_EnablesForChargerMode();
-				T1_FaultsListBoxChargerMode();
+				T2_EnablesForChargerMode();
+				T2_FaultsListBoxChargerMode();
 			}
 
 			value = (reg_T2[1] >> 1) & 0x01;

@@ -297,7 +297,7 @@ namespace BQ2414x
         /// </summary>
         private void comboBox_T1_ResetTimer_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (this.toolStripComboBox_ResetTimer.SelectedIndex)
+            switch (this.comboBox_T1_ResetTimer.SelectedIndex)
             {
                 case 0:
                     this.timer_T1_ResetTimer.Enabled = false;
@@ -631,18 +631,76 @@ namespace BQ2414x
         }
 
         /// <summary>
-        /// Only register 1 is pushed; on T2 the enable methods are empty and the fault labels are
-        /// not changed here.
+        /// Same as T1: bit 0 of register 1 selects boost when set; the enables, the fault labels
+        /// and the disable-charger box follow the radio button, and register 1 is then pushed.
         /// </summary>
         private void radioButton_T2_ChargerMode_CheckedChanged(object sender, EventArgs e)
         {
+            if (this.radioButton_T2_ChargerMode.Checked == true)
+            {
+                T2_EnablesForChargerMode();
+                T2_FaultsListBoxChargerMode();
+                this.checkBox_T2_DiableCharger.Enabled = true;
+            }
+            else
+            {
+                T2_EnablesForBoostMode();
+                T2_FaultsListBoxBoostMode();
+                this.checkBox_T2_DiableCharger.Enabled = false;
+            }
             this.registers_T2_controls(1, this.reg_T2[1]);
         }
         private void T2_EnablesForBoostMode()
         {
+            this.reg_T2[1] = this.reg_T2[1] | 1;
+            this.label21.Enabled = false;
+            this.comboBox_T2_RSense.Enabled = false;
+            this.label20.Enabled = false;
+            this.comboBox_T2_ChargeCurrent.Enabled = false;
+            this.label22.Enabled = false;
+            this.comboBox_T2_TerminationCurrent.Enabled = false;
+            this.label23.Enabled = false;
+            this.comboBox_T2_WeakBattThreshold.Enabled = false;
+            this.label24.Enabled = false;
+            this.comboBox_T2_InputCurrentLimit.Enabled = false;
+            this.label25.Enabled = false;
+            this.comboBox_T2_BattRegulationVoltage.Enabled = false;
+            this.label19.Enabled = false;
+            this.comboBox_T2_SpecialChargeVoltage.Enabled = false;
+            this.label17.Enabled = false;
+            this.comboBox_T2_MaximumBatteryRegulationVoltage.Enabled = false;
+            this.label18.Enabled = false;
+            this.comboBox_T2_MaximumChargeCurrent.Enabled = false;
+            this.checkBox_T2_ChargeCurrentTermination.Enabled = false;
+            this.checkBox_T2_EnableStatPinFunction.Enabled = false;
+            this.label15.Enabled = false;
+            this.comboBox_T2_ChargeCurrentSenseVoltage.Enabled = false;
         }
         private void T2_EnablesForChargerMode()
         {
+            this.reg_T2[1] = this.reg_T2[1] & ~0x1;
+            this.label21.Enabled = true;
+            this.comboBox_T2_RSense.Enabled = true;
+            this.label20.Enabled = true;
+            this.comboBox_T2_ChargeCurrent.Enabled = true;
+            this.label22.Enabled = true;
+            this.comboBox_T2_TerminationCurrent.Enabled = true;
+            this.label23.Enabled = true;
+            this.comboBox_T2_WeakBattThreshold.Enabled = true;
+            this.label24.Enabled = true;
+            this.comboBox_T2_InputCurrentLimit.Enabled = true;
+            this.label25.Enabled = true;
+            this.comboBox_T2_BattRegulationVoltage.Enabled = true;
+            this.label19.Enabled = true;
+            this.comboBox_T2_SpecialChargeVoltage.Enabled = true;
+            this.label17.Enabled = true;
+            this.comboBox_T2_MaximumBatteryRegulationVoltage.Enabled = true;
+            this.label18.Enabled = true;
+            this.comboBox_T2_MaximumChargeCurrent.Enabled = true;
+            this.checkBox_T2_ChargeCurrentTermination.Enabled = true;
+            this.checkBox_T2_EnableStatPinFunction.Enabled = true;
+            this.label15.Enabled = true;
+            this.comboBox_T2_ChargeCurrentSenseVoltage.Enabled = true;
         }
         private void T2_FaultsListBoxChargerMode()
         {
