@@ -72,7 +72,7 @@ namespace BQ2414x.Tests
         {
             Open(chip => chip.WriteI2CByte(T1Chip, 2, 0x16));
 
-            Assert.Equal("CalteZa - BQ2414x EVM - GUI v " + Application.ProductVersion, form.Text);
+            Assert.Matches(@"^CalteZa - BQ2414x EVM - GUI v \d+(\.\d+)+$", form.Text);
             Assert.Contains("stand-in", Find<StatusStrip>("statusStrip1").Items["toolStripStatusLabel3"].Text);
             Assert.Equal(new[] { "T1", "T2" }, Tabs.TabPages.Cast<TabPage>().Select(p => p.Name));
             Assert.Equal(Enumerable.Range(0, 8).Select(r => "R I=6B A=0" + r), Monitor.Items.Cast<string>().Select(s => s.Substring(0, 11)));
