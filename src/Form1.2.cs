@@ -546,6 +546,8 @@ namespace BQ2414x
 				T2_EnablesForChargerMode();
 				T2_FaultsListBoxChargerMode();
 			}
+			// The fault mask of register 0 follows the mode, so the fault is decoded again in it.
+			registers_T2_register0_UpdateControls(null, null);
 
 			value = (reg_T2[1] >> 1) & 0x01;
 			if (value == 1)

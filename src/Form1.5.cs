@@ -9,20 +9,20 @@ namespace BQ2414x
         /// <summary>
         /// Runs once the window is first displayed. The registers are read before the tab control
         /// is made visible, so the first view already shows chip values. The charger-mode enables
-        /// and fault lists are refreshed only after that read has filled the controls.
+        /// and fault lists are set before that read, so the mode read from register 1 wins.
         /// </summary>
         private void Form1_Shown(object sender, System.EventArgs e)
         {
-            this.Cursor = Cursors.WaitCursor;
-            ReadAllRegisters(null, null);
-            TabControl1.Visible = true;
-            this.Cursor = Cursors.Default;
-
             T1_EnablesForChargerMode();
             T1_FaultsListBoxChargerMode();
 
             T2_EnablesForChargerMode();
             T2_FaultsListBoxChargerMode();
+
+            this.Cursor = Cursors.WaitCursor;
+            ReadAllRegisters(null, null);
+            TabControl1.Visible = true;
+            this.Cursor = Cursors.Default;
         }
         #endregion
 

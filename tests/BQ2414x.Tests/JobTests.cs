@@ -70,13 +70,23 @@ namespace BQ2414x.Tests
         [Fact]
         public void Start_ShowsTitleAdapterAndT1AsRead()
         {
-            Open(chip => chip.WriteI2CByte(T1Chip, 2, 0x16));
+            Open(chip =>
+            {
+                chip.WriteI2CByte(T1Chip, 1, 0x01);
+                chip.WriteI2CByte(T1Chip, 2, 0x16);
+            });
 
             Assert.Matches(@"^CalteZa - BQ2414x EVM - GUI v \d+(\.\d+)+$", form.Text);
             Assert.Contains("stand-in", Find<StatusStrip>("statusStrip1").Items["toolStripStatusLabel3"].Text);
             Assert.Equal(new[] { "T1", "T2" }, Tabs.TabPages.Cast<TabPage>().Select(p => p.Name));
             Assert.Equal(Enumerable.Range(0, 8).Select(r => "R I=6B A=0" + r), Monitor.Items.Cast<string>().Select(s => s.Substring(0, 11)));
             Assert.Equal("3.60 V", Combo("comboBox_T1_BattRegulationVoltage").SelectedItem);
+
+            // A chip read in boost mode stays in boost mode: the start does not force charger mode.
+            Assert.True(Find<RadioButton>("radioButton_T1_BoostMode").Checked);
+            Assert.False(Combo("comboBox_T1_ChargeCurrent").Enabled);
+            Write();
+            Assert.Equal(0x01, Chip(T1Chip, 1));
         }
 
         [Fact]
@@ -372,13 +382,15 @@ namespace BQ2414x.Tests
             });
             SelectTab("T2");
             var fault = Find<ListBox>("listBox_T2_Fault");
-            Assert.Equal(7, fault.SelectedIndex);
+            Assert.Equal(3, fault.SelectedIndex);
             Assert.Equal(" -", fault.Items[4]);
             Assert.Equal(" Output OVP", Find<ListBox>("listBox_T1_Fault").Items[4]);
             Assert.True(Combo("comboBox_T1_ChargeCurrent").Enabled);
 
+            Usb.WriteI2CByte(T2Chip, 1, 0x00);
             Read();
-            Assert.Equal(3, fault.SelectedIndex);
+            Assert.Equal(7, fault.SelectedIndex);
+            Assert.Equal(" No Battery", fault.Items[7]);
         }
 
         [Fact]
