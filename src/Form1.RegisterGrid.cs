@@ -178,7 +178,7 @@ namespace BQ2414x
             
         }
 
-        private void registers_T4_G1_ReadAllRegisters(object sender, TI_Controls.Registers.RegisterEvent e)
+        private void registers_T3_G4_ReadAllRegisters(object sender, TI_Controls.Registers.RegisterEvent e)
         {
             for (int i = 0; i < this.registers_T3_G4.RegCount; i++)
             {
@@ -205,7 +205,7 @@ namespace BQ2414x
             {
                 // The T3 tab shows two register groups, so both are read in sequence.
                 this.registers_T3_G3_ReadAllRegisters(null, null);
-                this.registers_T4_G1_ReadAllRegisters(null, null);
+                this.registers_T3_G4_ReadAllRegisters(null, null);
             }     
         }
 

@@ -228,7 +228,7 @@ namespace BQ2414x
                     TabControl1.Visible = false;
                     this.Cursor = Cursors.WaitCursor;
                     registers_T3_G3_ReadAllRegisters(null, null);
-                    registers_T4_G1_ReadAllRegisters(null, null);
+                    registers_T3_G4_ReadAllRegisters(null, null);
                     TabT3_Visited = true;
                     TabControl1.Visible = true;
                     this.Cursor = Cursors.Default;
