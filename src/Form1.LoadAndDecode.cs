@@ -50,8 +50,8 @@ namespace BQ2414x
 
 			// The default selections are set before any register is read. Each combo box must
 			// already hold items from the designer, or index 0 throws.
-			toolStripComboBox1.SelectedIndex = 0;		// Interface Speed
-			toolStripComboBox2.SelectedIndex = 0;		// repeated reads
+			toolStripComboBox_AutoRead.SelectedIndex = 0;		// auto read off
+			toolStripComboBox_WriteMode.SelectedIndex = 0;		// changes wait for Write
 
 			comboBox_T1_RSense.SelectedIndex = 0;
 			comboBox_T1_ResetTimer.SelectedIndex = 0;
@@ -252,8 +252,8 @@ namespace BQ2414x
 
 
 			// The adapter window is created hidden. Only its status is shown, through
-			// toolStripStatusLabel3.
-			usb = new ClassLibrary1.usb_swiss_army_knife(global::BQ2414x.Properties.Resources.v49_2_2,"49.2.2", toolStripStatusLabel3);
+			// toolStripStatusLabel_Adapter.
+			usb = new ClassLibrary1.usb_swiss_army_knife(global::BQ2414x.Properties.Resources.v49_2_2,"49.2.2", toolStripStatusLabel_Adapter);
 			usb.Hide();
 			usb.ShowInTaskbar = false;
 			// I2C device addresses are 7-bit, so the valid range is 0x01..0x7F. Register addresses

@@ -359,7 +359,7 @@ namespace BQ2414x
             // once. This happens after callbacks are back on, so the write and the monitor entry
             // occur once per click. In any other mode the change stays local until a write is
             // requested.
-            if (toolStripComboBox2.SelectedIndex == 1)
+            if (toolStripComboBox_WriteMode.SelectedIndex == 1)
             {
                 TI_Controls.Registers.RegisterEvent r = new TI_Controls.Registers.RegisterEvent(e.reg);
                 this.registers_T1_WriteRegister(null, r);
@@ -448,7 +448,7 @@ namespace BQ2414x
 
             // Immediate write only in the second write mode. Otherwise the edited value stays in
             // reg_T2 until a later write.
-            if (toolStripComboBox2.SelectedIndex == 1)
+            if (toolStripComboBox_WriteMode.SelectedIndex == 1)
             {
                 TI_Controls.Registers.RegisterEvent r = new TI_Controls.Registers.RegisterEvent(e.reg);
                 this.registers_T2_WriteRegister(null, r);
@@ -479,7 +479,7 @@ namespace BQ2414x
 
             // Immediate write only in the second write mode. This set has no dependent controls,
             // so there is no callback guard before the write.
-            if (toolStripComboBox2.SelectedIndex == 1)
+            if (toolStripComboBox_WriteMode.SelectedIndex == 1)
             {
                 TI_Controls.Registers.RegisterEvent r = new TI_Controls.Registers.RegisterEvent(e.reg);
                 this.registers_T3_G3_WriteRegister(null, r);
@@ -509,7 +509,7 @@ namespace BQ2414x
             reg_T3_G4[e.reg] = (byte)this.registers_T3_G4.GetRegisterValue(e.reg);
 
             // Immediate write only in the second write mode, as for the other sets.
-            if (toolStripComboBox2.SelectedIndex == 1)
+            if (toolStripComboBox_WriteMode.SelectedIndex == 1)
             {
                 TI_Controls.Registers.RegisterEvent r = new TI_Controls.Registers.RegisterEvent(e.reg);
                 this.registers_T3_G4_WriteRegister(null, r);

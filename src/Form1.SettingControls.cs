@@ -514,13 +514,13 @@ namespace BQ2414x
                 this.reg_T2[7] = this.reg_T2[7] & ~0x10;
             }
             this.registers_T1_controls(7, this.reg_T1[7]);
-            // T2's register 7 is pushed with toolStripComboBox2 held at index 0, then the earlier
+            // T2's register 7 is pushed with toolStripComboBox_WriteMode held at index 0, then the earlier
             // selection is put back; setting SelectedIndex can raise that combo's own change
             // event.
-            int temp_int = this.toolStripComboBox2.SelectedIndex;
-            this.toolStripComboBox2.SelectedIndex = 0;
+            int temp_int = this.toolStripComboBox_WriteMode.SelectedIndex;
+            this.toolStripComboBox_WriteMode.SelectedIndex = 0;
             this.registers_T2_controls(7, this.reg_T2[7]);
-            this.toolStripComboBox2.SelectedIndex = temp_int;
+            this.toolStripComboBox_WriteMode.SelectedIndex = temp_int;
         }
         /// <summary>
         /// The LED current is shared: T2's box is set to match with its handler detached, and bits
@@ -538,10 +538,10 @@ namespace BQ2414x
             this.reg_T1[7] = (this.reg_T1[7] & ~0xc0) | temp_int;
             this.reg_T2[7] = (this.reg_T2[7] & ~0xc0) | temp_int;
             this.registers_T1_controls(7, this.reg_T1[7]);
-            int temp_int2 = this.toolStripComboBox2.SelectedIndex;
-            this.toolStripComboBox2.SelectedIndex = 0;
+            int temp_int2 = this.toolStripComboBox_WriteMode.SelectedIndex;
+            this.toolStripComboBox_WriteMode.SelectedIndex = 0;
             this.registers_T2_controls(7, this.reg_T2[7]);
-            this.toolStripComboBox2.SelectedIndex = temp_int2;
+            this.toolStripComboBox_WriteMode.SelectedIndex = temp_int2;
         }
         /// <summary>
         /// LED on-time sits in bits 2 and 3 of register 7 and is copied to T2 in the same way as
@@ -557,10 +557,10 @@ namespace BQ2414x
             this.reg_T1[7] = (this.reg_T1[7] & ~0xc) | temp_int;
             this.reg_T2[7] = (this.reg_T2[7] & ~0xc) | temp_int;
             this.registers_T1_controls(7, this.reg_T1[7]);
-            int temp_int2 = this.toolStripComboBox2.SelectedIndex;
-            this.toolStripComboBox2.SelectedIndex = 0;
+            int temp_int2 = this.toolStripComboBox_WriteMode.SelectedIndex;
+            this.toolStripComboBox_WriteMode.SelectedIndex = 0;
             this.registers_T2_controls(7, this.reg_T2[7]);
-            this.toolStripComboBox2.SelectedIndex = temp_int2;
+            this.toolStripComboBox_WriteMode.SelectedIndex = temp_int2;
         }
         /// <summary>
         /// LED off-time sits in bits 0 and 1 of register 7; index 3 gives 0x3, and larger indexes
@@ -576,14 +576,14 @@ namespace BQ2414x
             this.reg_T1[7] = (this.reg_T1[7] & ~0x3) | temp_int;
             this.reg_T2[7] = (this.reg_T2[7] & ~0x3) | temp_int;
             this.registers_T1_controls(7, this.reg_T1[7]);
-            int temp_int2 = this.toolStripComboBox2.SelectedIndex;
-            this.toolStripComboBox2.SelectedIndex = 0;
+            int temp_int2 = this.toolStripComboBox_WriteMode.SelectedIndex;
+            this.toolStripComboBox_WriteMode.SelectedIndex = 0;
             this.registers_T2_controls(7, this.reg_T2[7]);
-            this.toolStripComboBox2.SelectedIndex = temp_int2;
+            this.toolStripComboBox_WriteMode.SelectedIndex = temp_int2;
         }
         /// <summary>
         /// Marks the bits of register index that differ between reg_T1 and what the grid shows,
-        /// then loads val into the grid, and sends it to the device only when toolStripComboBox2 is
+        /// then loads val into the grid, and sends it to the device only when toolStripComboBox_WriteMode is
         /// at index 1.
         /// </summary>
         private void registers_T1_controls(int index, int val)
@@ -619,9 +619,9 @@ namespace BQ2414x
             // The grid is loaded with val, while the comparison above used reg_T1[index]; every
             // caller shown passes reg_T1[index], so both are the same.
             this.registers_T1.SetRegisterValue(index, val);
-            // Index 1 of toolStripComboBox2 is the only selection that sends the register; any
+            // Index 1 of toolStripComboBox_WriteMode is the only selection that sends the register; any
             // other index changes the display only.
-            if (this.toolStripComboBox2.SelectedIndex == 1)
+            if (this.toolStripComboBox_WriteMode.SelectedIndex == 1)
             {
                 // The write handler is called directly with a null sender and an event that
                 // carries only the register index.

@@ -45,7 +45,7 @@ namespace BQ2414x
         #endregion
 
         #region I2C Access
-        private void toolStripButton2_Click(object sender, System.EventArgs e) // Read Registers
+        private void toolStripButton_Read_Click(object sender, System.EventArgs e) // Read Registers
         {
             ReadAllRegisters(null, null);
         }
@@ -55,7 +55,7 @@ namespace BQ2414x
             ReadAllRegisters(null, null);
         }
 
-        private void toolStripButton1_Click(object sender, System.EventArgs e) // Write Registers
+        private void toolStripButton_Write_Click(object sender, System.EventArgs e) // Write Registers
         {
             WriteAllRegisters(null, null);
         }
@@ -64,7 +64,7 @@ namespace BQ2414x
         /// Empties the bus log and restarts the count at 1. The text is set to a single space, not
         /// an empty string.
         /// </summary>
-        private void toolStripButton3_Click(object sender, System.EventArgs e) // Clear I2C monitor entries
+        private void toolStripButton_ClearI2C_Activity_Click(object sender, System.EventArgs e) // Clear I2C monitor entries
         {
             toolStripComboBox_I2C_Activity.Items.Clear();
             toolStripComboBox_I2C_Activity.Text = " ";
@@ -75,30 +75,30 @@ namespace BQ2414x
         /// Index 0 stops the periodic read. Indexes 1 to 4 set 2, 5, 10 or 20 seconds. A higher
         /// index would enable the timer but keep its previous interval.
         /// </summary>
-        private void toolStripComboBox1_SelectedIndexChanged(object sender, System.EventArgs e) // Auto refresh interval
+        private void toolStripComboBox_AutoRead_SelectedIndexChanged(object sender, System.EventArgs e) // Auto refresh interval
         {
-            if (toolStripComboBox1.SelectedIndex == 0)
+            if (toolStripComboBox_AutoRead.SelectedIndex == 0)
             {
                 timerAutoRead.Enabled = false;
             }
-            else if (toolStripComboBox1.SelectedIndex >= 1)
+            else if (toolStripComboBox_AutoRead.SelectedIndex >= 1)
             {
                 timerAutoRead.Enabled = true;
             }
 
-            if (toolStripComboBox1.SelectedIndex == 1)
+            if (toolStripComboBox_AutoRead.SelectedIndex == 1)
             {
                 timerAutoRead.Interval = 2000;
             }
-            else if (toolStripComboBox1.SelectedIndex == 2)
+            else if (toolStripComboBox_AutoRead.SelectedIndex == 2)
             {
                 timerAutoRead.Interval = 5000;
             }
-            else if (toolStripComboBox1.SelectedIndex == 3)
+            else if (toolStripComboBox_AutoRead.SelectedIndex == 3)
             {
                 timerAutoRead.Interval = 10000;
             }
-            else if (toolStripComboBox1.SelectedIndex == 4)
+            else if (toolStripComboBox_AutoRead.SelectedIndex == 4)
             {
                 timerAutoRead.Interval = 20000;
             }
@@ -379,11 +379,11 @@ namespace BQ2414x
             registers_T2_controls(7, reg_T2[7]);
             // The write-mode selector is forced to index 0 around the T1 update and then restored.
             // In registers_T2_controls, index 1 is what triggers a bus write. Setting
-            // SelectedIndex can raise toolStripComboBox2's own change event twice here.
-            int writeMode = toolStripComboBox2.SelectedIndex;
-            toolStripComboBox2.SelectedIndex = 0;
+            // SelectedIndex can raise toolStripComboBox_WriteMode's own change event twice here.
+            int writeMode = toolStripComboBox_WriteMode.SelectedIndex;
+            toolStripComboBox_WriteMode.SelectedIndex = 0;
             registers_T1_controls(7, reg_T1[7]);
-            toolStripComboBox2.SelectedIndex = writeMode;
+            toolStripComboBox_WriteMode.SelectedIndex = writeMode;
         }
 
         /// <summary>
@@ -405,10 +405,10 @@ namespace BQ2414x
             reg_T1[7] |= i << 6;  // Bits 7:6
 
             registers_T2_controls(7, reg_T2[7]);
-            int writeMode = toolStripComboBox2.SelectedIndex;
-            toolStripComboBox2.SelectedIndex = 0;
+            int writeMode = toolStripComboBox_WriteMode.SelectedIndex;
+            toolStripComboBox_WriteMode.SelectedIndex = 0;
             registers_T1_controls(7, reg_T1[7]);
-            toolStripComboBox2.SelectedIndex = writeMode;
+            toolStripComboBox_WriteMode.SelectedIndex = writeMode;
         }
 
         /// <summary>
@@ -429,10 +429,10 @@ namespace BQ2414x
             reg_T1[7] |= i << 2;  // Bits 3:2
 
             registers_T2_controls(7, reg_T2[7]);
-            int writeMode = toolStripComboBox2.SelectedIndex;
-            toolStripComboBox2.SelectedIndex = 0;
+            int writeMode = toolStripComboBox_WriteMode.SelectedIndex;
+            toolStripComboBox_WriteMode.SelectedIndex = 0;
             registers_T1_controls(7, reg_T1[7]);
-            toolStripComboBox2.SelectedIndex = writeMode;
+            toolStripComboBox_WriteMode.SelectedIndex = writeMode;
         }
 
         /// <summary>
@@ -453,10 +453,10 @@ namespace BQ2414x
             reg_T1[7] |= i;  // Bits 1:0
 
             registers_T2_controls(7, reg_T2[7]);
-            int writeMode = toolStripComboBox2.SelectedIndex;
-            toolStripComboBox2.SelectedIndex = 0;
+            int writeMode = toolStripComboBox_WriteMode.SelectedIndex;
+            toolStripComboBox_WriteMode.SelectedIndex = 0;
             registers_T1_controls(7, reg_T1[7]);
-            toolStripComboBox2.SelectedIndex = writeMode;
+            toolStripComboBox_WriteMode.SelectedIndex = writeMode;
         }
         #endregion
 
@@ -498,7 +498,7 @@ namespace BQ2414x
 
             // A bus write happens here only when the write-mode selector is at index 1. At any
             // other index only the view changes.
-            if (toolStripComboBox2.SelectedIndex == 1)
+            if (toolStripComboBox_WriteMode.SelectedIndex == 1)
             {
                 TI_Controls.Registers.RegisterEvent reevent = new TI_Controls.Registers.RegisterEvent(index);
                 registers_T2_WriteRegister(null, reevent);

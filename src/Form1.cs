@@ -28,11 +28,11 @@ namespace BQ2414x
         private System.Windows.Forms.ToolStrip FormToolBar;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
         private System.Windows.Forms.ToolStripSeparator DeviceAddressSeperator1;
-        private System.Windows.Forms.ToolStripComboBox toolStripComboBox2;
+        private System.Windows.Forms.ToolStripComboBox toolStripComboBox_WriteMode;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
         private System.Windows.Forms.ToolStripButton toolStripButton_ResetTimer;
-        private System.Windows.Forms.ToolStripButton toolStripButton2;
-        private System.Windows.Forms.ToolStripComboBox toolStripComboBox1;
+        private System.Windows.Forms.ToolStripButton toolStripButton_Read;
+        private System.Windows.Forms.ToolStripComboBox toolStripComboBox_AutoRead;
         /// <summary>
         /// Windows Forms timers raise Tick on the UI thread, so their handlers can touch controls
         /// directly but block the form while a tick handler runs.
@@ -102,7 +102,7 @@ namespace BQ2414x
         private System.Windows.Forms.Button button_T1_ResetTimer;
         private System.Windows.Forms.Label radioButton_Temp;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel2;
-        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel3;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel_Adapter;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
@@ -110,7 +110,7 @@ namespace BQ2414x
         private System.Windows.Forms.TextBox textBox1_T1_Boost;
         private System.Windows.Forms.TextBox textBox2_T1_Boost;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
-        private System.Windows.Forms.ToolStripButton toolStripButton3;
+        private System.Windows.Forms.ToolStripButton toolStripButton_ClearI2C_Activity;
         private System.Windows.Forms.GroupBox groupBox7;
         private TI_Controls.Registers.Registers registers_T2;
         private TI_Controls.Registers.Registers registers1;
@@ -227,7 +227,7 @@ namespace BQ2414x
         private System.Windows.Forms.Label label37;
         private System.Windows.Forms.ComboBox comboBox15;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
-        private System.Windows.Forms.ToolStripButton toolStripButton4;
+        private System.Windows.Forms.ToolStripButton toolStripButton_Write;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
         private System.Windows.Forms.ToolStripComboBox toolStripComboBox_ResetTimer;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
@@ -294,19 +294,19 @@ namespace BQ2414x
             this.dataSheetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.FormToolBar = new System.Windows.Forms.ToolStrip();
-            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton_Read = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton_Write = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripComboBox1 = new System.Windows.Forms.ToolStripComboBox();
+            this.toolStripComboBox_AutoRead = new System.Windows.Forms.ToolStripComboBox();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripComboBox2 = new System.Windows.Forms.ToolStripComboBox();
+            this.toolStripComboBox_WriteMode = new System.Windows.Forms.ToolStripComboBox();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
             this.toolStripComboBox_I2C_Activity = new System.Windows.Forms.ToolStripComboBox();
-            this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton_ClearI2C_Activity = new System.Windows.Forms.ToolStripButton();
             this.toolStripComboBox_ResetTimer = new System.Windows.Forms.ToolStripComboBox();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
-            this.toolStripStatusLabel3 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabel_Adapter = new System.Windows.Forms.ToolStripStatusLabel();
             this.TabControl1 = new System.Windows.Forms.TabControl();
             this.T1 = new System.Windows.Forms.TabPage();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -503,71 +503,71 @@ namespace BQ2414x
             // FormToolBar
             // 
             this.FormToolBar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripButton2,
-            this.toolStripButton4,
+            this.toolStripButton_Read,
+            this.toolStripButton_Write,
             this.toolStripSeparator1,
-            this.toolStripComboBox1,
+            this.toolStripComboBox_AutoRead,
             this.toolStripSeparator2,
-            this.toolStripComboBox2,
+            this.toolStripComboBox_WriteMode,
             this.toolStripSeparator3,
             this.toolStripLabel1,
             this.toolStripComboBox_I2C_Activity,
-            this.toolStripButton3});
+            this.toolStripButton_ClearI2C_Activity});
             this.FormToolBar.Location = new System.Drawing.Point(0, 24);
             this.FormToolBar.Name = "FormToolBar";
             this.FormToolBar.Size = new System.Drawing.Size(1010, 25);
             // 
-            // toolStripButton2
+            // toolStripButton_Read
             // 
-            this.toolStripButton2.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStripButton2.Name = "toolStripButton2";
-            this.toolStripButton2.Size = new System.Drawing.Size(37, 22);
-            this.toolStripButton2.Text = "Read";
-            this.toolStripButton2.ToolTipText = "Read every register of the selected tab";
-            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.toolStripButton_Read.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButton_Read.Name = "toolStripButton_Read";
+            this.toolStripButton_Read.Size = new System.Drawing.Size(37, 22);
+            this.toolStripButton_Read.Text = "Read";
+            this.toolStripButton_Read.ToolTipText = "Read every register of the selected tab";
+            this.toolStripButton_Read.Click += new System.EventHandler(this.toolStripButton_Read_Click);
             // 
-            // toolStripButton4
+            // toolStripButton_Write
             // 
-            this.toolStripButton4.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStripButton4.Name = "toolStripButton4";
-            this.toolStripButton4.Size = new System.Drawing.Size(39, 22);
-            this.toolStripButton4.Text = "Write";
-            this.toolStripButton4.ToolTipText = "Write every register of the selected tab";
-            this.toolStripButton4.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.toolStripButton_Write.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButton_Write.Name = "toolStripButton_Write";
+            this.toolStripButton_Write.Size = new System.Drawing.Size(39, 22);
+            this.toolStripButton_Write.Text = "Write";
+            this.toolStripButton_Write.ToolTipText = "Write every register of the selected tab";
+            this.toolStripButton_Write.Click += new System.EventHandler(this.toolStripButton_Write_Click);
             // 
             // toolStripSeparator1
             // 
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(6, 25);
             // 
-            // toolStripComboBox1
+            // toolStripComboBox_AutoRead
             // 
-            this.toolStripComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.toolStripComboBox1.Items.AddRange(new object[] {
+            this.toolStripComboBox_AutoRead.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.toolStripComboBox_AutoRead.Items.AddRange(new object[] {
             "Off",
             "2 s",
             "5 s",
             "10 s",
             "20 s"});
-            this.toolStripComboBox1.Name = "toolStripComboBox1";
-            this.toolStripComboBox1.Size = new System.Drawing.Size(75, 25);
-            this.toolStripComboBox1.ToolTipText = "Auto read";
-            this.toolStripComboBox1.SelectedIndexChanged += new System.EventHandler(this.toolStripComboBox1_SelectedIndexChanged);
+            this.toolStripComboBox_AutoRead.Name = "toolStripComboBox_AutoRead";
+            this.toolStripComboBox_AutoRead.Size = new System.Drawing.Size(75, 25);
+            this.toolStripComboBox_AutoRead.ToolTipText = "Auto read";
+            this.toolStripComboBox_AutoRead.SelectedIndexChanged += new System.EventHandler(this.toolStripComboBox_AutoRead_SelectedIndexChanged);
             // 
             // toolStripSeparator2
             // 
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new System.Drawing.Size(6, 25);
             // 
-            // toolStripComboBox2
+            // toolStripComboBox_WriteMode
             // 
-            this.toolStripComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.toolStripComboBox2.Items.AddRange(new object[] {
+            this.toolStripComboBox_WriteMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.toolStripComboBox_WriteMode.Items.AddRange(new object[] {
             "Write on Write",
             "Write at once"});
-            this.toolStripComboBox2.Name = "toolStripComboBox2";
-            this.toolStripComboBox2.Size = new System.Drawing.Size(120, 25);
-            this.toolStripComboBox2.ToolTipText = "Write mode";
+            this.toolStripComboBox_WriteMode.Name = "toolStripComboBox_WriteMode";
+            this.toolStripComboBox_WriteMode.Size = new System.Drawing.Size(120, 25);
+            this.toolStripComboBox_WriteMode.ToolTipText = "Write mode";
             // 
             // toolStripSeparator3
             // 
@@ -585,14 +585,14 @@ namespace BQ2414x
             this.toolStripComboBox_I2C_Activity.Name = "toolStripComboBox_I2C_Activity";
             this.toolStripComboBox_I2C_Activity.Size = new System.Drawing.Size(220, 25);
             // 
-            // toolStripButton3
+            // toolStripButton_ClearI2C_Activity
             // 
-            this.toolStripButton3.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStripButton3.Name = "toolStripButton3";
-            this.toolStripButton3.Size = new System.Drawing.Size(38, 22);
-            this.toolStripButton3.Text = "Clear";
-            this.toolStripButton3.ToolTipText = "Clear the I2C monitor";
-            this.toolStripButton3.Click += new System.EventHandler(this.toolStripButton3_Click);
+            this.toolStripButton_ClearI2C_Activity.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButton_ClearI2C_Activity.Name = "toolStripButton_ClearI2C_Activity";
+            this.toolStripButton_ClearI2C_Activity.Size = new System.Drawing.Size(38, 22);
+            this.toolStripButton_ClearI2C_Activity.Text = "Clear";
+            this.toolStripButton_ClearI2C_Activity.ToolTipText = "Clear the I2C monitor";
+            this.toolStripButton_ClearI2C_Activity.Click += new System.EventHandler(this.toolStripButton_ClearI2C_Activity_Click);
             // 
             // toolStripComboBox_ResetTimer
             // 
@@ -613,16 +613,16 @@ namespace BQ2414x
             // statusStrip1
             // 
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripStatusLabel3});
+            this.toolStripStatusLabel_Adapter});
             this.statusStrip1.Location = new System.Drawing.Point(0, 568);
             this.statusStrip1.Name = "statusStrip1";
             this.statusStrip1.Size = new System.Drawing.Size(1010, 22);
             // 
-            // toolStripStatusLabel3
+            // toolStripStatusLabel_Adapter
             // 
-            this.toolStripStatusLabel3.Name = "toolStripStatusLabel3";
-            this.toolStripStatusLabel3.Size = new System.Drawing.Size(200, 17);
-            this.toolStripStatusLabel3.Text = "No adapter";
+            this.toolStripStatusLabel_Adapter.Name = "toolStripStatusLabel_Adapter";
+            this.toolStripStatusLabel_Adapter.Size = new System.Drawing.Size(200, 17);
+            this.toolStripStatusLabel_Adapter.Text = "No adapter";
             // 
             // TabControl1
             // 

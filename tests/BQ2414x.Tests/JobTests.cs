@@ -55,9 +55,9 @@ namespace BQ2414x.Tests
         private int Chip(byte device, byte register) => Usb.ReadI2CByte(device, register);
         private int Entries(string prefix) => Monitor.Items.Cast<string>().Count(s => s.StartsWith(prefix));
         private void SelectTab(string page) => Tabs.SelectedTab = Tabs.TabPages[page];
-        private void WriteMode(int index) => ((ToolStripComboBox)Tool("toolStripComboBox2")).SelectedIndex = index;
-        private void Read() => Tool("toolStripButton2").PerformClick();
-        private void Write() => Tool("toolStripButton4").PerformClick();
+        private void WriteMode(int index) => ((ToolStripComboBox)Tool("toolStripComboBox_WriteMode")).SelectedIndex = index;
+        private void Read() => Tool("toolStripButton_Read").PerformClick();
+        private void Write() => Tool("toolStripButton_Write").PerformClick();
 
         private static void Raise(Control c, string method, EventArgs e) =>
             typeof(Control).GetMethod(method, Private).Invoke(c, new object[] { e });
@@ -77,7 +77,7 @@ namespace BQ2414x.Tests
             });
 
             Assert.Matches(@"^CalteZa - BQ2414x EVM - GUI v \d+(\.\d+)+$", form.Text);
-            Assert.Contains("stand-in", Find<StatusStrip>("statusStrip1").Items["toolStripStatusLabel3"].Text);
+            Assert.Contains("stand-in", Find<StatusStrip>("statusStrip1").Items["toolStripStatusLabel_Adapter"].Text);
             Assert.Equal(new[] { "T1", "T2" }, Tabs.TabPages.Cast<TabPage>().Select(p => p.Name));
             Assert.Equal(Enumerable.Range(0, 8).Select(r => "R I=6B A=0" + r), Monitor.Items.Cast<string>().Select(s => s.Substring(0, 11)));
             Assert.Equal("3.60 V", Combo("comboBox_T1_BattRegulationVoltage").SelectedItem);
@@ -122,7 +122,7 @@ namespace BQ2414x.Tests
         public void AutoRead_ReadsOnEveryTickUntilSwitchedOff()
         {
             Open();
-            var interval = (ToolStripComboBox)Tool("toolStripComboBox1");
+            var interval = (ToolStripComboBox)Tool("toolStripComboBox_AutoRead");
             interval.SelectedIndex = 1;
             Assert.True(Timer("timerAutoRead").Enabled);
             Assert.Equal(2000, Timer("timerAutoRead").Interval);
@@ -153,7 +153,7 @@ namespace BQ2414x.Tests
             Open(chip => chip.WriteI2CByte(T1Chip, 4, 0x35));
             Assert.Equal("R I=6B A=04 D=35 C=5", Monitor.Items[4]);
 
-            Tool("toolStripButton3").PerformClick();
+            Tool("toolStripButton_ClearI2C_Activity").PerformClick();
             Assert.Equal(0, Monitor.Items.Count);
 
             Write();
