@@ -653,53 +653,53 @@ namespace BQ2414x
         private void T2_EnablesForBoostMode()
         {
             this.reg_T2[1] = this.reg_T2[1] | 1;
-            this.label21.Enabled = false;
+            this.label_T2_RSense.Enabled = false;
             this.comboBox_T2_RSense.Enabled = false;
-            this.label20.Enabled = false;
+            this.label_T2_ChargeCurrent.Enabled = false;
             this.comboBox_T2_ChargeCurrent.Enabled = false;
-            this.label22.Enabled = false;
+            this.label_T2_TerminationCurrent.Enabled = false;
             this.comboBox_T2_TerminationCurrent.Enabled = false;
-            this.label23.Enabled = false;
+            this.label_T2_WeakBattThreshold.Enabled = false;
             this.comboBox_T2_WeakBattThreshold.Enabled = false;
-            this.label24.Enabled = false;
+            this.label_T2_InputCurrentLimit.Enabled = false;
             this.comboBox_T2_InputCurrentLimit.Enabled = false;
-            this.label25.Enabled = false;
+            this.label_T2_BattRegulationVoltage.Enabled = false;
             this.comboBox_T2_BattRegulationVoltage.Enabled = false;
-            this.label19.Enabled = false;
+            this.label_T2_SpecialChargeVoltage.Enabled = false;
             this.comboBox_T2_SpecialChargeVoltage.Enabled = false;
-            this.label17.Enabled = false;
+            this.label_T2_MaximumBatteryRegulationVoltage.Enabled = false;
             this.comboBox_T2_MaximumBatteryRegulationVoltage.Enabled = false;
-            this.label18.Enabled = false;
+            this.label_T2_MaximumChargeCurrent.Enabled = false;
             this.comboBox_T2_MaximumChargeCurrent.Enabled = false;
             this.checkBox_T2_ChargeCurrentTermination.Enabled = false;
             this.checkBox_T2_EnableStatPinFunction.Enabled = false;
-            this.label15.Enabled = false;
+            this.label_T2_ChargeCurrentSenseVoltage.Enabled = false;
             this.comboBox_T2_ChargeCurrentSenseVoltage.Enabled = false;
         }
         private void T2_EnablesForChargerMode()
         {
             this.reg_T2[1] = this.reg_T2[1] & ~0x1;
-            this.label21.Enabled = true;
+            this.label_T2_RSense.Enabled = true;
             this.comboBox_T2_RSense.Enabled = true;
-            this.label20.Enabled = true;
+            this.label_T2_ChargeCurrent.Enabled = true;
             this.comboBox_T2_ChargeCurrent.Enabled = true;
-            this.label22.Enabled = true;
+            this.label_T2_TerminationCurrent.Enabled = true;
             this.comboBox_T2_TerminationCurrent.Enabled = true;
-            this.label23.Enabled = true;
+            this.label_T2_WeakBattThreshold.Enabled = true;
             this.comboBox_T2_WeakBattThreshold.Enabled = true;
-            this.label24.Enabled = true;
+            this.label_T2_InputCurrentLimit.Enabled = true;
             this.comboBox_T2_InputCurrentLimit.Enabled = true;
-            this.label25.Enabled = true;
+            this.label_T2_BattRegulationVoltage.Enabled = true;
             this.comboBox_T2_BattRegulationVoltage.Enabled = true;
-            this.label19.Enabled = true;
+            this.label_T2_SpecialChargeVoltage.Enabled = true;
             this.comboBox_T2_SpecialChargeVoltage.Enabled = true;
-            this.label17.Enabled = true;
+            this.label_T2_MaximumBatteryRegulationVoltage.Enabled = true;
             this.comboBox_T2_MaximumBatteryRegulationVoltage.Enabled = true;
-            this.label18.Enabled = true;
+            this.label_T2_MaximumChargeCurrent.Enabled = true;
             this.comboBox_T2_MaximumChargeCurrent.Enabled = true;
             this.checkBox_T2_ChargeCurrentTermination.Enabled = true;
             this.checkBox_T2_EnableStatPinFunction.Enabled = true;
-            this.label15.Enabled = true;
+            this.label_T2_ChargeCurrentSenseVoltage.Enabled = true;
             this.comboBox_T2_ChargeCurrentSenseVoltage.Enabled = true;
         }
         private void T2_FaultsListBoxChargerMode()

@@ -100,7 +100,7 @@ namespace BQ2414x
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.ComboBox comboBox_T1_ResetTimer;
         private System.Windows.Forms.Button button_T1_ResetTimer;
-        private System.Windows.Forms.Label radioButton_Temp;
+        private System.Windows.Forms.Label label_T1_Mode;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel2;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel_Adapter;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
@@ -135,7 +135,7 @@ namespace BQ2414x
         private System.Windows.Forms.Button button_T2_ChargerInResetMode;
         private System.Windows.Forms.ComboBox comboBox_T2_ChargeCurrentSenseVoltage;
         private System.Windows.Forms.CheckBox checkBox_T2_EnableStatPinFunction;
-        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label_T2_ChargeCurrentSenseVoltage;
         private System.Windows.Forms.CheckBox checkBox_T2_DiableCharger;
         private System.Windows.Forms.ComboBox comboBox_T2_OTGPinActiveAt;
         private System.Windows.Forms.CheckBox checkBox_T2_EnableOTGPin;
@@ -145,23 +145,23 @@ namespace BQ2414x
         private System.Windows.Forms.CheckBox checkBox_T2_HighImpedanceMode;
         private System.Windows.Forms.RadioButton radioButton_T2_BoostMode;
         private System.Windows.Forms.ComboBox comboBox_T2_MaximumChargeCurrent;
-        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label_T2_MaximumBatteryRegulationVoltage;
         private System.Windows.Forms.ComboBox comboBox_T2_MaximumBatteryRegulationVoltage;
-        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label_T2_MaximumChargeCurrent;
         private System.Windows.Forms.ComboBox comboBox_T2_SpecialChargeVoltage;
-        private System.Windows.Forms.Label label19;
-        private System.Windows.Forms.Label label20;
-        private System.Windows.Forms.Label label21;
-        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label_T2_SpecialChargeVoltage;
+        private System.Windows.Forms.Label label_T2_ChargeCurrent;
+        private System.Windows.Forms.Label label_T2_RSense;
+        private System.Windows.Forms.Label label_T2_TerminationCurrent;
         private System.Windows.Forms.ComboBox comboBox_T2_ChargeCurrent;
         private System.Windows.Forms.ComboBox comboBox_T2_TerminationCurrent;
         private System.Windows.Forms.ComboBox comboBox_T2_RSense;
         private System.Windows.Forms.ComboBox comboBox_T2_WeakBattThreshold;
         private System.Windows.Forms.ComboBox comboBox_T2_InputCurrentLimit;
-        private System.Windows.Forms.Label label23;
-        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label_T2_WeakBattThreshold;
+        private System.Windows.Forms.Label label_T2_InputCurrentLimit;
         private System.Windows.Forms.ComboBox comboBox_T2_BattRegulationVoltage;
-        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label_T2_BattRegulationVoltage;
         private System.Windows.Forms.ComboBox comboBox1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button button1;
@@ -327,7 +327,7 @@ namespace BQ2414x
             this.textBox1_T1_VBUS_Present = new System.Windows.Forms.TextBox();
             this.textBox2_T1_VBUS_Present = new System.Windows.Forms.TextBox();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.radioButton_Temp = new System.Windows.Forms.Label();
+            this.label_T1_Mode = new System.Windows.Forms.Label();
             this.radioButton_T1_ChargerMode = new System.Windows.Forms.RadioButton();
             this.radioButton_T1_BoostMode = new System.Windows.Forms.RadioButton();
             this.checkBox_T1_HighImpedanceMode = new System.Windows.Forms.CheckBox();
@@ -397,7 +397,7 @@ namespace BQ2414x
             this.label16 = new System.Windows.Forms.Label();
             this.comboBox_T2_OTGPinActiveAt = new System.Windows.Forms.ComboBox();
             this.checkBox_T2_EnableStatPinFunction = new System.Windows.Forms.CheckBox();
-            this.label15 = new System.Windows.Forms.Label();
+            this.label_T2_ChargeCurrentSenseVoltage = new System.Windows.Forms.Label();
             this.comboBox_T2_ChargeCurrentSenseVoltage = new System.Windows.Forms.ComboBox();
             this.label14 = new System.Windows.Forms.Label();
             this.comboBox_T2_ResetTimer = new System.Windows.Forms.ComboBox();
@@ -410,23 +410,23 @@ namespace BQ2414x
             this.comboBox_T2_LEDS_OnTime = new System.Windows.Forms.ComboBox();
             this.label34 = new System.Windows.Forms.Label();
             this.comboBox_T2_LEDS_OffTime = new System.Windows.Forms.ComboBox();
-            this.label21 = new System.Windows.Forms.Label();
+            this.label_T2_RSense = new System.Windows.Forms.Label();
             this.comboBox_T2_RSense = new System.Windows.Forms.ComboBox();
-            this.label20 = new System.Windows.Forms.Label();
+            this.label_T2_ChargeCurrent = new System.Windows.Forms.Label();
             this.comboBox_T2_ChargeCurrent = new System.Windows.Forms.ComboBox();
-            this.label22 = new System.Windows.Forms.Label();
+            this.label_T2_TerminationCurrent = new System.Windows.Forms.Label();
             this.comboBox_T2_TerminationCurrent = new System.Windows.Forms.ComboBox();
-            this.label23 = new System.Windows.Forms.Label();
+            this.label_T2_WeakBattThreshold = new System.Windows.Forms.Label();
             this.comboBox_T2_WeakBattThreshold = new System.Windows.Forms.ComboBox();
-            this.label24 = new System.Windows.Forms.Label();
+            this.label_T2_InputCurrentLimit = new System.Windows.Forms.Label();
             this.comboBox_T2_InputCurrentLimit = new System.Windows.Forms.ComboBox();
-            this.label25 = new System.Windows.Forms.Label();
+            this.label_T2_BattRegulationVoltage = new System.Windows.Forms.Label();
             this.comboBox_T2_BattRegulationVoltage = new System.Windows.Forms.ComboBox();
-            this.label19 = new System.Windows.Forms.Label();
+            this.label_T2_SpecialChargeVoltage = new System.Windows.Forms.Label();
             this.comboBox_T2_SpecialChargeVoltage = new System.Windows.Forms.ComboBox();
-            this.label17 = new System.Windows.Forms.Label();
+            this.label_T2_MaximumBatteryRegulationVoltage = new System.Windows.Forms.Label();
             this.comboBox_T2_MaximumBatteryRegulationVoltage = new System.Windows.Forms.ComboBox();
-            this.label18 = new System.Windows.Forms.Label();
+            this.label_T2_MaximumChargeCurrent = new System.Windows.Forms.Label();
             this.comboBox_T2_MaximumChargeCurrent = new System.Windows.Forms.ComboBox();
             this.T3 = new System.Windows.Forms.TabPage();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
@@ -836,7 +836,7 @@ namespace BQ2414x
             // 
             // groupBox5
             // 
-            this.groupBox5.Controls.Add(this.radioButton_Temp);
+            this.groupBox5.Controls.Add(this.label_T1_Mode);
             this.groupBox5.Controls.Add(this.radioButton_T1_ChargerMode);
             this.groupBox5.Controls.Add(this.radioButton_T1_BoostMode);
             this.groupBox5.Controls.Add(this.checkBox_T1_HighImpedanceMode);
@@ -883,14 +883,14 @@ namespace BQ2414x
             this.groupBox5.TabIndex = 2;
             this.groupBox5.Text = "Settings";
             // 
-            // radioButton_Temp
+            // label_T1_Mode
             // 
-            this.radioButton_Temp.AutoSize = true;
-            this.radioButton_Temp.Location = new System.Drawing.Point(10, 24);
-            this.radioButton_Temp.Name = "radioButton_Temp";
-            this.radioButton_Temp.Size = new System.Drawing.Size(34, 13);
-            this.radioButton_Temp.TabIndex = 0;
-            this.radioButton_Temp.Text = "Mode";
+            this.label_T1_Mode.AutoSize = true;
+            this.label_T1_Mode.Location = new System.Drawing.Point(10, 24);
+            this.label_T1_Mode.Name = "label_T1_Mode";
+            this.label_T1_Mode.Size = new System.Drawing.Size(34, 13);
+            this.label_T1_Mode.TabIndex = 0;
+            this.label_T1_Mode.Text = "Mode";
             // 
             // radioButton_T1_ChargerMode
             // 
@@ -1615,7 +1615,7 @@ namespace BQ2414x
             this.groupBox8.Controls.Add(this.label16);
             this.groupBox8.Controls.Add(this.comboBox_T2_OTGPinActiveAt);
             this.groupBox8.Controls.Add(this.checkBox_T2_EnableStatPinFunction);
-            this.groupBox8.Controls.Add(this.label15);
+            this.groupBox8.Controls.Add(this.label_T2_ChargeCurrentSenseVoltage);
             this.groupBox8.Controls.Add(this.comboBox_T2_ChargeCurrentSenseVoltage);
             this.groupBox8.Controls.Add(this.label14);
             this.groupBox8.Controls.Add(this.comboBox_T2_ResetTimer);
@@ -1628,23 +1628,23 @@ namespace BQ2414x
             this.groupBox8.Controls.Add(this.comboBox_T2_LEDS_OnTime);
             this.groupBox8.Controls.Add(this.label34);
             this.groupBox8.Controls.Add(this.comboBox_T2_LEDS_OffTime);
-            this.groupBox8.Controls.Add(this.label21);
+            this.groupBox8.Controls.Add(this.label_T2_RSense);
             this.groupBox8.Controls.Add(this.comboBox_T2_RSense);
-            this.groupBox8.Controls.Add(this.label20);
+            this.groupBox8.Controls.Add(this.label_T2_ChargeCurrent);
             this.groupBox8.Controls.Add(this.comboBox_T2_ChargeCurrent);
-            this.groupBox8.Controls.Add(this.label22);
+            this.groupBox8.Controls.Add(this.label_T2_TerminationCurrent);
             this.groupBox8.Controls.Add(this.comboBox_T2_TerminationCurrent);
-            this.groupBox8.Controls.Add(this.label23);
+            this.groupBox8.Controls.Add(this.label_T2_WeakBattThreshold);
             this.groupBox8.Controls.Add(this.comboBox_T2_WeakBattThreshold);
-            this.groupBox8.Controls.Add(this.label24);
+            this.groupBox8.Controls.Add(this.label_T2_InputCurrentLimit);
             this.groupBox8.Controls.Add(this.comboBox_T2_InputCurrentLimit);
-            this.groupBox8.Controls.Add(this.label25);
+            this.groupBox8.Controls.Add(this.label_T2_BattRegulationVoltage);
             this.groupBox8.Controls.Add(this.comboBox_T2_BattRegulationVoltage);
-            this.groupBox8.Controls.Add(this.label19);
+            this.groupBox8.Controls.Add(this.label_T2_SpecialChargeVoltage);
             this.groupBox8.Controls.Add(this.comboBox_T2_SpecialChargeVoltage);
-            this.groupBox8.Controls.Add(this.label17);
+            this.groupBox8.Controls.Add(this.label_T2_MaximumBatteryRegulationVoltage);
             this.groupBox8.Controls.Add(this.comboBox_T2_MaximumBatteryRegulationVoltage);
-            this.groupBox8.Controls.Add(this.label18);
+            this.groupBox8.Controls.Add(this.label_T2_MaximumChargeCurrent);
             this.groupBox8.Controls.Add(this.comboBox_T2_MaximumChargeCurrent);
             this.groupBox8.Location = new System.Drawing.Point(396, 6);
             this.groupBox8.Name = "groupBox8";
@@ -1769,14 +1769,14 @@ namespace BQ2414x
             this.checkBox_T2_EnableStatPinFunction.CheckedChanged += new System.EventHandler(this.checkBox_T2_EnableStatPinFunction_CheckedChanged);
             this.checkBox_T2_EnableStatPinFunction.MouseEnter += new System.EventHandler(this.checkBox_T2_EnableStatPinFunction_MouseEnter);
             // 
-            // label15
+            // label_T2_ChargeCurrentSenseVoltage
             // 
-            this.label15.AutoSize = true;
-            this.label15.Location = new System.Drawing.Point(10, 220);
-            this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(150, 13);
-            this.label15.TabIndex = 10;
-            this.label15.Text = "Charge current sense voltage";
+            this.label_T2_ChargeCurrentSenseVoltage.AutoSize = true;
+            this.label_T2_ChargeCurrentSenseVoltage.Location = new System.Drawing.Point(10, 220);
+            this.label_T2_ChargeCurrentSenseVoltage.Name = "label_T2_ChargeCurrentSenseVoltage";
+            this.label_T2_ChargeCurrentSenseVoltage.Size = new System.Drawing.Size(150, 13);
+            this.label_T2_ChargeCurrentSenseVoltage.TabIndex = 10;
+            this.label_T2_ChargeCurrentSenseVoltage.Text = "Charge current sense voltage";
             // 
             // comboBox_T2_ChargeCurrentSenseVoltage
             // 
@@ -1931,14 +1931,14 @@ namespace BQ2414x
             this.comboBox_T2_LEDS_OffTime.MouseEnter += new System.EventHandler(this.comboBox_T2_LEDS_OffTime_MouseEnter);
             this.comboBox_T2_LEDS_OffTime.SelectedIndexChanged += new System.EventHandler(this.comboBox_T2_LEDS_OffTime_SelectedIndexChanged);
             // 
-            // label21
+            // label_T2_RSense
             // 
-            this.label21.AutoSize = true;
-            this.label21.Location = new System.Drawing.Point(300, 24);
-            this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(150, 13);
-            this.label21.TabIndex = 23;
-            this.label21.Text = "Sense resistor";
+            this.label_T2_RSense.AutoSize = true;
+            this.label_T2_RSense.Location = new System.Drawing.Point(300, 24);
+            this.label_T2_RSense.Name = "label_T2_RSense";
+            this.label_T2_RSense.Size = new System.Drawing.Size(150, 13);
+            this.label_T2_RSense.TabIndex = 23;
+            this.label_T2_RSense.Text = "Sense resistor";
             // 
             // comboBox_T2_RSense
             // 
@@ -1954,14 +1954,14 @@ namespace BQ2414x
             this.comboBox_T2_RSense.MouseEnter += new System.EventHandler(this.comboBox_T2_RSense_MouseEnter);
             this.comboBox_T2_RSense.SelectedIndexChanged += new System.EventHandler(this.comboBox_T2_RSense_SelectedIndexChanged);
             // 
-            // label20
+            // label_T2_ChargeCurrent
             // 
-            this.label20.AutoSize = true;
-            this.label20.Location = new System.Drawing.Point(300, 52);
-            this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(150, 13);
-            this.label20.TabIndex = 25;
-            this.label20.Text = "Charge current";
+            this.label_T2_ChargeCurrent.AutoSize = true;
+            this.label_T2_ChargeCurrent.Location = new System.Drawing.Point(300, 52);
+            this.label_T2_ChargeCurrent.Name = "label_T2_ChargeCurrent";
+            this.label_T2_ChargeCurrent.Size = new System.Drawing.Size(150, 13);
+            this.label_T2_ChargeCurrent.TabIndex = 25;
+            this.label_T2_ChargeCurrent.Text = "Charge current";
             // 
             // comboBox_T2_ChargeCurrent
             // 
@@ -1986,14 +1986,14 @@ namespace BQ2414x
             this.comboBox_T2_ChargeCurrent.MouseEnter += new System.EventHandler(this.comboBox_T2_ChargeCurrent_MouseEnter);
             this.comboBox_T2_ChargeCurrent.SelectedIndexChanged += new System.EventHandler(this.comboBox_T2_ChargeCurrent_SelectedIndexChanged);
             // 
-            // label22
+            // label_T2_TerminationCurrent
             // 
-            this.label22.AutoSize = true;
-            this.label22.Location = new System.Drawing.Point(300, 80);
-            this.label22.Name = "label22";
-            this.label22.Size = new System.Drawing.Size(150, 13);
-            this.label22.TabIndex = 27;
-            this.label22.Text = "Termination current";
+            this.label_T2_TerminationCurrent.AutoSize = true;
+            this.label_T2_TerminationCurrent.Location = new System.Drawing.Point(300, 80);
+            this.label_T2_TerminationCurrent.Name = "label_T2_TerminationCurrent";
+            this.label_T2_TerminationCurrent.Size = new System.Drawing.Size(150, 13);
+            this.label_T2_TerminationCurrent.TabIndex = 27;
+            this.label_T2_TerminationCurrent.Text = "Termination current";
             // 
             // comboBox_T2_TerminationCurrent
             // 
@@ -2015,14 +2015,14 @@ namespace BQ2414x
             this.comboBox_T2_TerminationCurrent.MouseEnter += new System.EventHandler(this.comboBox_T2_TerminationCurrent_MouseEnter);
             this.comboBox_T2_TerminationCurrent.SelectedIndexChanged += new System.EventHandler(this.comboBox_T2_TerminationCurrent_SelectedIndexChanged);
             // 
-            // label23
+            // label_T2_WeakBattThreshold
             // 
-            this.label23.AutoSize = true;
-            this.label23.Location = new System.Drawing.Point(300, 108);
-            this.label23.Name = "label23";
-            this.label23.Size = new System.Drawing.Size(150, 13);
-            this.label23.TabIndex = 29;
-            this.label23.Text = "Weak battery threshold";
+            this.label_T2_WeakBattThreshold.AutoSize = true;
+            this.label_T2_WeakBattThreshold.Location = new System.Drawing.Point(300, 108);
+            this.label_T2_WeakBattThreshold.Name = "label_T2_WeakBattThreshold";
+            this.label_T2_WeakBattThreshold.Size = new System.Drawing.Size(150, 13);
+            this.label_T2_WeakBattThreshold.TabIndex = 29;
+            this.label_T2_WeakBattThreshold.Text = "Weak battery threshold";
             // 
             // comboBox_T2_WeakBattThreshold
             // 
@@ -2040,14 +2040,14 @@ namespace BQ2414x
             this.comboBox_T2_WeakBattThreshold.MouseEnter += new System.EventHandler(this.comboBox_T2_WeakBattThreshold_MouseEnter);
             this.comboBox_T2_WeakBattThreshold.SelectedIndexChanged += new System.EventHandler(this.comboBox_T2_WeakBattThreshold_SelectedIndexChanged);
             // 
-            // label24
+            // label_T2_InputCurrentLimit
             // 
-            this.label24.AutoSize = true;
-            this.label24.Location = new System.Drawing.Point(300, 136);
-            this.label24.Name = "label24";
-            this.label24.Size = new System.Drawing.Size(150, 13);
-            this.label24.TabIndex = 31;
-            this.label24.Text = "Input current limit";
+            this.label_T2_InputCurrentLimit.AutoSize = true;
+            this.label_T2_InputCurrentLimit.Location = new System.Drawing.Point(300, 136);
+            this.label_T2_InputCurrentLimit.Name = "label_T2_InputCurrentLimit";
+            this.label_T2_InputCurrentLimit.Size = new System.Drawing.Size(150, 13);
+            this.label_T2_InputCurrentLimit.TabIndex = 31;
+            this.label_T2_InputCurrentLimit.Text = "Input current limit";
             // 
             // comboBox_T2_InputCurrentLimit
             // 
@@ -2065,14 +2065,14 @@ namespace BQ2414x
             this.comboBox_T2_InputCurrentLimit.MouseEnter += new System.EventHandler(this.comboBox_T2_InputCurrentLimit_MouseEnter);
             this.comboBox_T2_InputCurrentLimit.SelectedIndexChanged += new System.EventHandler(this.comboBox_T2_InputCurrentLimit_SelectedIndexChanged);
             // 
-            // label25
+            // label_T2_BattRegulationVoltage
             // 
-            this.label25.AutoSize = true;
-            this.label25.Location = new System.Drawing.Point(300, 164);
-            this.label25.Name = "label25";
-            this.label25.Size = new System.Drawing.Size(150, 13);
-            this.label25.TabIndex = 33;
-            this.label25.Text = "Battery regulation voltage";
+            this.label_T2_BattRegulationVoltage.AutoSize = true;
+            this.label_T2_BattRegulationVoltage.Location = new System.Drawing.Point(300, 164);
+            this.label_T2_BattRegulationVoltage.Name = "label_T2_BattRegulationVoltage";
+            this.label_T2_BattRegulationVoltage.Size = new System.Drawing.Size(150, 13);
+            this.label_T2_BattRegulationVoltage.TabIndex = 33;
+            this.label_T2_BattRegulationVoltage.Text = "Battery regulation voltage";
             // 
             // comboBox_T2_BattRegulationVoltage
             // 
@@ -2085,14 +2085,14 @@ namespace BQ2414x
             this.comboBox_T2_BattRegulationVoltage.MouseEnter += new System.EventHandler(this.comboBox_T2_BattRegulationVoltage_MouseEnter);
             this.comboBox_T2_BattRegulationVoltage.SelectedIndexChanged += new System.EventHandler(this.comboBox_T2_BattRegulationVoltage_SelectedIndexChanged);
             // 
-            // label19
+            // label_T2_SpecialChargeVoltage
             // 
-            this.label19.AutoSize = true;
-            this.label19.Location = new System.Drawing.Point(300, 192);
-            this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(150, 13);
-            this.label19.TabIndex = 35;
-            this.label19.Text = "Special charge voltage";
+            this.label_T2_SpecialChargeVoltage.AutoSize = true;
+            this.label_T2_SpecialChargeVoltage.Location = new System.Drawing.Point(300, 192);
+            this.label_T2_SpecialChargeVoltage.Name = "label_T2_SpecialChargeVoltage";
+            this.label_T2_SpecialChargeVoltage.Size = new System.Drawing.Size(150, 13);
+            this.label_T2_SpecialChargeVoltage.TabIndex = 35;
+            this.label_T2_SpecialChargeVoltage.Text = "Special charge voltage";
             // 
             // comboBox_T2_SpecialChargeVoltage
             // 
@@ -2114,14 +2114,14 @@ namespace BQ2414x
             this.comboBox_T2_SpecialChargeVoltage.MouseEnter += new System.EventHandler(this.comboBox_T2_SpecialChargeVoltage_MouseEnter);
             this.comboBox_T2_SpecialChargeVoltage.SelectedIndexChanged += new System.EventHandler(this.comboBox_T2_SpecialChargeVoltage_SelectedIndexChanged);
             // 
-            // label17
+            // label_T2_MaximumBatteryRegulationVoltage
             // 
-            this.label17.AutoSize = true;
-            this.label17.Location = new System.Drawing.Point(300, 220);
-            this.label17.Name = "label17";
-            this.label17.Size = new System.Drawing.Size(150, 13);
-            this.label17.TabIndex = 37;
-            this.label17.Text = "Maximum battery regulation voltage";
+            this.label_T2_MaximumBatteryRegulationVoltage.AutoSize = true;
+            this.label_T2_MaximumBatteryRegulationVoltage.Location = new System.Drawing.Point(300, 220);
+            this.label_T2_MaximumBatteryRegulationVoltage.Name = "label_T2_MaximumBatteryRegulationVoltage";
+            this.label_T2_MaximumBatteryRegulationVoltage.Size = new System.Drawing.Size(150, 13);
+            this.label_T2_MaximumBatteryRegulationVoltage.TabIndex = 37;
+            this.label_T2_MaximumBatteryRegulationVoltage.Text = "Maximum battery regulation voltage";
             // 
             // comboBox_T2_MaximumBatteryRegulationVoltage
             // 
@@ -2148,14 +2148,14 @@ namespace BQ2414x
             this.comboBox_T2_MaximumBatteryRegulationVoltage.MouseEnter += new System.EventHandler(this.comboBox_T2_MaximumBatteryRegulationVoltage_MouseEnter);
             this.comboBox_T2_MaximumBatteryRegulationVoltage.SelectedIndexChanged += new System.EventHandler(this.comboBox_T2_MaximumBatteryRegulationVoltage_SelectedIndexChanged);
             // 
-            // label18
+            // label_T2_MaximumChargeCurrent
             // 
-            this.label18.AutoSize = true;
-            this.label18.Location = new System.Drawing.Point(300, 248);
-            this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(150, 13);
-            this.label18.TabIndex = 39;
-            this.label18.Text = "Maximum charge current";
+            this.label_T2_MaximumChargeCurrent.AutoSize = true;
+            this.label_T2_MaximumChargeCurrent.Location = new System.Drawing.Point(300, 248);
+            this.label_T2_MaximumChargeCurrent.Name = "label_T2_MaximumChargeCurrent";
+            this.label_T2_MaximumChargeCurrent.Size = new System.Drawing.Size(150, 13);
+            this.label_T2_MaximumChargeCurrent.TabIndex = 39;
+            this.label_T2_MaximumChargeCurrent.Text = "Maximum charge current";
             // 
             // comboBox_T2_MaximumChargeCurrent
             // 
