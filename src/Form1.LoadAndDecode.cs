@@ -67,7 +67,7 @@ namespace BQ2414x
 
 			registers_T1.AddControl(2, 0, checkBox_T1_EnableOTGPin);                     // Reg 02
 			registers_T1.AddControl(0, 6, checkBox_T1_EnableStatPinFunction);
-			registers_T1.AddControl(1, 2, checkBox_T1_DiableCharger);
+			registers_T1.AddControl(1, 2, checkBox_T1_DisableCharger);
 
 			// Register 0 bit 3 is shown read-only as boost on or off.
 			registers_T1.AddControl(0, 3, textBox2_T1_Boost);                                // Reg 00 (Status Register)
@@ -170,7 +170,7 @@ namespace BQ2414x
 			registers_T2.AddControl(1, 3, checkBox_T2_ChargeCurrentTermination);
 			registers_T2.AddControl(2, 0, checkBox_T2_EnableOTGPin);                    // Reg 02
 			registers_T2.AddControl(0, 6, checkBox_T2_EnableStatPinFunction);
-			registers_T2.AddControl(1, 2, checkBox_T2_DiableCharger);
+			registers_T2.AddControl(1, 2, checkBox_T2_DisableCharger);
 			registers_T2.AddControl(0, 3, textBox2_T2_Boost);                               // Reg 00 (Status Register)
 
 			registers_T2.AddControl(4, 3, comboBox_T2_ChargeCurrent);                   // Reg 04 (Control Register)
@@ -345,9 +345,9 @@ namespace BQ2414x
 
 			value = (reg_T1[1] >> 2) & 0x01;
 			if (value == 1)
-				checkBox_T1_DiableCharger.Checked = true;
+				checkBox_T1_DisableCharger.Checked = true;
 			else
-				checkBox_T1_DiableCharger.Checked = false;
+				checkBox_T1_DisableCharger.Checked = false;
 
 			value = (reg_T1[1] >> 3) & 0x01;
 			if (value == 1)
@@ -557,9 +557,9 @@ namespace BQ2414x
 
 			value = (reg_T2[1] >> 2) & 0x01;
 			if (value == 1)
-				checkBox_T2_DiableCharger.Checked = true;
+				checkBox_T2_DisableCharger.Checked = true;
 			else
-				checkBox_T2_DiableCharger.Checked = false;
+				checkBox_T2_DisableCharger.Checked = false;
 
 			value = (reg_T2[1] >> 3) & 0x01;
 			if (value == 1)

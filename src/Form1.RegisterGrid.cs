@@ -574,7 +574,7 @@ namespace BQ2414x
             this.registers_T1.ModifyBitColor(0, 6, TI_Controls.Registers.Registers.BitColor.Hover);
         }
 
-        private void checkBox_T1_DiableCharger_MouseEnter(object sender, EventArgs e)
+        private void checkBox_T1_DisableCharger_MouseEnter(object sender, EventArgs e)
         {
             this.registers_T1.ModifyBitColor(1, 2, TI_Controls.Registers.Registers.BitColor.Hover);
         }
@@ -780,7 +780,7 @@ namespace BQ2414x
             this.registers_T2.ModifyBitColor(0, 6, TI_Controls.Registers.Registers.BitColor.Hover);
         }
 
-        private void checkBox_T2_DiableCharger_MouseEnter(object sender, EventArgs e)
+        private void checkBox_T2_DisableCharger_MouseEnter(object sender, EventArgs e)
         {
             this.registers_T2.ModifyBitColor(1, 2, TI_Controls.Registers.Registers.BitColor.Hover);
         }

@@ -102,13 +102,13 @@ namespace BQ2414x
             {
                 T1_EnablesForChargerMode();
                 T1_FaultsListBoxChargerMode();
-                this.checkBox_T1_DiableCharger.Enabled = true;
+                this.checkBox_T1_DisableCharger.Enabled = true;
             }
             else
             {
                 T1_EnablesForBoostMode();
                 T1_FaultsListBoxBoostMode();
-                this.checkBox_T1_DiableCharger.Enabled = false;
+                this.checkBox_T1_DisableCharger.Enabled = false;
             }
             this.registers_T1_controls(1, this.reg_T1[1]);
         }
@@ -412,9 +412,9 @@ namespace BQ2414x
         /// <summary>
         /// Bit 2 of register 1; this box is disabled while boost mode is selected.
         /// </summary>
-        private void checkBox_T1_DiableCharger_CheckedChanged(object sender, EventArgs e)
+        private void checkBox_T1_DisableCharger_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.checkBox_T1_DiableCharger.Checked == true)
+            if (this.checkBox_T1_DisableCharger.Checked == true)
             {
                 this.reg_T1[1] = this.reg_T1[1] | 0x4;
             }
@@ -640,13 +640,13 @@ namespace BQ2414x
             {
                 T2_EnablesForChargerMode();
                 T2_FaultsListBoxChargerMode();
-                this.checkBox_T2_DiableCharger.Enabled = true;
+                this.checkBox_T2_DisableCharger.Enabled = true;
             }
             else
             {
                 T2_EnablesForBoostMode();
                 T2_FaultsListBoxBoostMode();
-                this.checkBox_T2_DiableCharger.Enabled = false;
+                this.checkBox_T2_DisableCharger.Enabled = false;
             }
             this.registers_T2_controls(1, this.reg_T2[1]);
         }
@@ -902,9 +902,9 @@ namespace BQ2414x
             }
             this.registers_T2_controls(0, this.reg_T2[0]);
         }
-        private void checkBox_T2_DiableCharger_CheckedChanged(object sender, EventArgs e)
+        private void checkBox_T2_DisableCharger_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.checkBox_T2_DiableCharger.Checked == true)
+            if (this.checkBox_T2_DisableCharger.Checked == true)
             {
                 this.reg_T2[1] = this.reg_T2[1] | 0x4;
             }

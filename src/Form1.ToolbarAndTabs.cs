@@ -185,17 +185,17 @@ namespace BQ2414x
             }
 
             System.Int32 k;
-            double max_chagre_current_mA;
+            double max_charge_current_mA;
             for (k = 0; k < 11; k++)
             {
                 // Uses the same steps as the charge current table, so both lists match index for
                 // index.
-                max_chagre_current_mA = (((100) * (k * 68 + 374) / Rsense));
-                comboBox_T2_MaximumChargeCurrent.Items[k] = max_chagre_current_mA.ToString("f0") + " mA";
+                max_charge_current_mA = (((100) * (k * 68 + 374) / Rsense));
+                comboBox_T2_MaximumChargeCurrent.Items[k] = max_charge_current_mA.ToString("f0") + " mA";
 
-                if (max_chagre_current_mA > 1000)
+                if (max_charge_current_mA > 1000)
                 {
-                    comboBox_T2_MaximumChargeCurrent.Items[k] = (max_chagre_current_mA / 1000).ToString("f2") + " A";
+                    comboBox_T2_MaximumChargeCurrent.Items[k] = (max_charge_current_mA / 1000).ToString("f2") + " A";
                 }
             }
         }
@@ -256,7 +256,7 @@ namespace BQ2414x
             checkBox_T1_ChargeCurrentTermination.CheckedChanged -= new System.EventHandler(checkBox_T1_ChargeCurrentTermination_CheckedChanged);
             checkBox_T1_EnableOTGPin.CheckedChanged -= new System.EventHandler(checkBox_T1_EnableOTGPin_CheckedChanged);
             checkBox_T1_EnableStatPinFunction.CheckedChanged -= new System.EventHandler(checkBox_T1_EnableStatPinFunction_CheckedChanged);
-            checkBox_T1_DiableCharger.CheckedChanged -= new System.EventHandler(checkBox_T1_DiableCharger_CheckedChanged);
+            checkBox_T1_DisableCharger.CheckedChanged -= new System.EventHandler(checkBox_T1_DisableCharger_CheckedChanged);
 
             comboBox_T1_ChargeCurrent.SelectedIndexChanged -= new System.EventHandler(comboBox_T1_ChargeCurrent_SelectedIndexChanged);
             comboBox_T1_TerminationCurrent.SelectedIndexChanged -= new System.EventHandler(comboBox_T1_TerminationCurrent_SelectedIndexChanged);
@@ -280,7 +280,7 @@ namespace BQ2414x
             checkBox_T2_ChargeCurrentTermination.CheckedChanged -= new System.EventHandler(checkBox_T2_ChargeCurrentTermination_CheckedChanged);
             checkBox_T2_EnableOTGPin.CheckedChanged -= new System.EventHandler(checkBox_T2_EnableOTGPin_CheckedChanged);
             checkBox_T2_EnableStatPinFunction.CheckedChanged -= new System.EventHandler(checkBox_T2_EnableStatPinFunction_CheckedChanged);
-            checkBox_T2_DiableCharger.CheckedChanged -= new System.EventHandler(checkBox_T2_DiableCharger_CheckedChanged);
+            checkBox_T2_DisableCharger.CheckedChanged -= new System.EventHandler(checkBox_T2_DisableCharger_CheckedChanged);
 
             comboBox_T2_ChargeCurrent.SelectedIndexChanged -= new System.EventHandler(comboBox_T2_ChargeCurrent_SelectedIndexChanged);
             comboBox_T2_TerminationCurrent.SelectedIndexChanged -= new System.EventHandler(comboBox_T2_TerminationCurrent_SelectedIndexChanged);
@@ -311,7 +311,7 @@ namespace BQ2414x
             checkBox_T1_ChargeCurrentTermination.CheckedChanged += new System.EventHandler(checkBox_T1_ChargeCurrentTermination_CheckedChanged);
             checkBox_T1_EnableOTGPin.CheckedChanged += new System.EventHandler(checkBox_T1_EnableOTGPin_CheckedChanged);
             checkBox_T1_EnableStatPinFunction.CheckedChanged += new System.EventHandler(checkBox_T1_EnableStatPinFunction_CheckedChanged);
-            checkBox_T1_DiableCharger.CheckedChanged += new System.EventHandler(checkBox_T1_DiableCharger_CheckedChanged);
+            checkBox_T1_DisableCharger.CheckedChanged += new System.EventHandler(checkBox_T1_DisableCharger_CheckedChanged);
 
             comboBox_T1_ChargeCurrent.SelectedIndexChanged += new System.EventHandler(comboBox_T1_ChargeCurrent_SelectedIndexChanged);
             comboBox_T1_TerminationCurrent.SelectedIndexChanged += new System.EventHandler(comboBox_T1_TerminationCurrent_SelectedIndexChanged);
@@ -335,7 +335,7 @@ namespace BQ2414x
             checkBox_T2_ChargeCurrentTermination.CheckedChanged += new System.EventHandler(checkBox_T2_ChargeCurrentTermination_CheckedChanged);
             checkBox_T2_EnableOTGPin.CheckedChanged += new System.EventHandler(checkBox_T2_EnableOTGPin_CheckedChanged);
             checkBox_T2_EnableStatPinFunction.CheckedChanged += new System.EventHandler(checkBox_T2_EnableStatPinFunction_CheckedChanged);
-            checkBox_T2_DiableCharger.CheckedChanged += new System.EventHandler(checkBox_T2_DiableCharger_CheckedChanged);
+            checkBox_T2_DisableCharger.CheckedChanged += new System.EventHandler(checkBox_T2_DisableCharger_CheckedChanged);
 
             comboBox_T2_ChargeCurrent.SelectedIndexChanged += new System.EventHandler(comboBox_T2_ChargeCurrent_SelectedIndexChanged);
             comboBox_T2_TerminationCurrent.SelectedIndexChanged += new System.EventHandler(comboBox_T2_TerminationCurrent_SelectedIndexChanged);

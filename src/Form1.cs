@@ -27,7 +27,7 @@ namespace BQ2414x
         private TI_Controls.Registers.Registers registers_T1;
         private System.Windows.Forms.ToolStrip FormToolBar;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
-        private System.Windows.Forms.ToolStripSeparator DeviceAddressSeperator1;
+        private System.Windows.Forms.ToolStripSeparator DeviceAddressSeparator1;
         private System.Windows.Forms.ToolStripComboBox toolStripComboBox_WriteMode;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
         private System.Windows.Forms.ToolStripButton toolStripButton_ResetTimer;
@@ -58,7 +58,7 @@ namespace BQ2414x
         private System.Windows.Forms.GroupBox groupBox9;
         private System.Windows.Forms.Label FaultReportingLabel;
         private System.Windows.Forms.ListBox listBox_T1_Fault;
-        private System.Windows.Forms.Label StatausIndicationLabel;
+        private System.Windows.Forms.Label StatusIndicationLabel;
         private System.Windows.Forms.ListBox listBox_T1_State;
         private System.Windows.Forms.GroupBox groupBox5;
         private System.Windows.Forms.ComboBox comboBox_T1_MaximumChargeCurrent;
@@ -83,7 +83,7 @@ namespace BQ2414x
         private System.Windows.Forms.RadioButton radioButton_T1_BoostMode;
         private System.Windows.Forms.Button button_T1_ChargerInResetMode;
         private System.Windows.Forms.CheckBox checkBox_T1_EnableStatPinFunction;
-        private System.Windows.Forms.CheckBox checkBox_T1_DiableCharger;
+        private System.Windows.Forms.CheckBox checkBox_T1_DisableCharger;
         private System.Windows.Forms.CheckBox checkBox_T1_EnableOTGPin;
         private System.Windows.Forms.CheckBox checkBox_T1_ChargeCurrentTermination;
         private System.Windows.Forms.CheckBox checkBox_T1_HighImpedanceMode;
@@ -136,7 +136,7 @@ namespace BQ2414x
         private System.Windows.Forms.ComboBox comboBox_T2_ChargeCurrentSenseVoltage;
         private System.Windows.Forms.CheckBox checkBox_T2_EnableStatPinFunction;
         private System.Windows.Forms.Label label_T2_ChargeCurrentSenseVoltage;
-        private System.Windows.Forms.CheckBox checkBox_T2_DiableCharger;
+        private System.Windows.Forms.CheckBox checkBox_T2_DisableCharger;
         private System.Windows.Forms.ComboBox comboBox_T2_OTGPinActiveAt;
         private System.Windows.Forms.CheckBox checkBox_T2_EnableOTGPin;
         private System.Windows.Forms.Label label16;
@@ -314,7 +314,7 @@ namespace BQ2414x
             this.groupBox9 = new System.Windows.Forms.GroupBox();
             this.FaultReportingLabel = new System.Windows.Forms.Label();
             this.listBox_T1_Fault = new System.Windows.Forms.ListBox();
-            this.StatausIndicationLabel = new System.Windows.Forms.Label();
+            this.StatusIndicationLabel = new System.Windows.Forms.Label();
             this.listBox_T1_State = new System.Windows.Forms.ListBox();
             this.textBox1_T1_Boost = new System.Windows.Forms.TextBox();
             this.textBox2_T1_Boost = new System.Windows.Forms.TextBox();
@@ -331,7 +331,7 @@ namespace BQ2414x
             this.radioButton_T1_ChargerMode = new System.Windows.Forms.RadioButton();
             this.radioButton_T1_BoostMode = new System.Windows.Forms.RadioButton();
             this.checkBox_T1_HighImpedanceMode = new System.Windows.Forms.CheckBox();
-            this.checkBox_T1_DiableCharger = new System.Windows.Forms.CheckBox();
+            this.checkBox_T1_DisableCharger = new System.Windows.Forms.CheckBox();
             this.checkBox_T1_ChargeCurrentTermination = new System.Windows.Forms.CheckBox();
             this.checkBox_T1_EnableOTGPin = new System.Windows.Forms.CheckBox();
             this.label_T1_OTGPinActiveAt = new System.Windows.Forms.Label();
@@ -391,7 +391,7 @@ namespace BQ2414x
             this.radioButton_T2_ChargerMode = new System.Windows.Forms.RadioButton();
             this.radioButton_T2_BoostMode = new System.Windows.Forms.RadioButton();
             this.checkBox_T2_HighImpedanceMode = new System.Windows.Forms.CheckBox();
-            this.checkBox_T2_DiableCharger = new System.Windows.Forms.CheckBox();
+            this.checkBox_T2_DisableCharger = new System.Windows.Forms.CheckBox();
             this.checkBox_T2_ChargeCurrentTermination = new System.Windows.Forms.CheckBox();
             this.checkBox_T2_EnableOTGPin = new System.Windows.Forms.CheckBox();
             this.label16 = new System.Windows.Forms.Label();
@@ -673,7 +673,7 @@ namespace BQ2414x
             // 
             this.groupBox9.Controls.Add(this.FaultReportingLabel);
             this.groupBox9.Controls.Add(this.listBox_T1_Fault);
-            this.groupBox9.Controls.Add(this.StatausIndicationLabel);
+            this.groupBox9.Controls.Add(this.StatusIndicationLabel);
             this.groupBox9.Controls.Add(this.listBox_T1_State);
             this.groupBox9.Controls.Add(this.textBox1_T1_Boost);
             this.groupBox9.Controls.Add(this.textBox2_T1_Boost);
@@ -720,14 +720,14 @@ namespace BQ2414x
             this.listBox_T1_Fault.MouseClick += new System.Windows.Forms.MouseEventHandler(this.listBox_T1_Fault_MouseClick);
             this.listBox_T1_Fault.MouseEnter += new System.EventHandler(this.listBox_T1_Fault_MouseEnter);
             // 
-            // StatausIndicationLabel
+            // StatusIndicationLabel
             // 
-            this.StatausIndicationLabel.AutoSize = true;
-            this.StatausIndicationLabel.Location = new System.Drawing.Point(6, 152);
-            this.StatausIndicationLabel.Name = "StatausIndicationLabel";
-            this.StatausIndicationLabel.Size = new System.Drawing.Size(32, 13);
-            this.StatausIndicationLabel.TabIndex = 2;
-            this.StatausIndicationLabel.Text = "State";
+            this.StatusIndicationLabel.AutoSize = true;
+            this.StatusIndicationLabel.Location = new System.Drawing.Point(6, 152);
+            this.StatusIndicationLabel.Name = "StatusIndicationLabel";
+            this.StatusIndicationLabel.Size = new System.Drawing.Size(32, 13);
+            this.StatusIndicationLabel.TabIndex = 2;
+            this.StatusIndicationLabel.Text = "State";
             // 
             // listBox_T1_State
             // 
@@ -840,7 +840,7 @@ namespace BQ2414x
             this.groupBox5.Controls.Add(this.radioButton_T1_ChargerMode);
             this.groupBox5.Controls.Add(this.radioButton_T1_BoostMode);
             this.groupBox5.Controls.Add(this.checkBox_T1_HighImpedanceMode);
-            this.groupBox5.Controls.Add(this.checkBox_T1_DiableCharger);
+            this.groupBox5.Controls.Add(this.checkBox_T1_DisableCharger);
             this.groupBox5.Controls.Add(this.checkBox_T1_ChargeCurrentTermination);
             this.groupBox5.Controls.Add(this.checkBox_T1_EnableOTGPin);
             this.groupBox5.Controls.Add(this.label_T1_OTGPinActiveAt);
@@ -929,17 +929,17 @@ namespace BQ2414x
             this.checkBox_T1_HighImpedanceMode.CheckedChanged += new System.EventHandler(this.checkBox_T1_HighImpedanceMode_CheckedChanged);
             this.checkBox_T1_HighImpedanceMode.MouseEnter += new System.EventHandler(this.checkBox_T1_HighImpedanceMode_MouseEnter);
             // 
-            // checkBox_T1_DiableCharger
+            // checkBox_T1_DisableCharger
             // 
-            this.checkBox_T1_DiableCharger.AutoSize = true;
-            this.checkBox_T1_DiableCharger.Location = new System.Drawing.Point(10, 78);
-            this.checkBox_T1_DiableCharger.Name = "checkBox_T1_DiableCharger";
-            this.checkBox_T1_DiableCharger.Size = new System.Drawing.Size(150, 17);
-            this.checkBox_T1_DiableCharger.TabIndex = 4;
-            this.checkBox_T1_DiableCharger.Text = "Disable charger";
-            this.checkBox_T1_DiableCharger.UseVisualStyleBackColor = true;
-            this.checkBox_T1_DiableCharger.CheckedChanged += new System.EventHandler(this.checkBox_T1_DiableCharger_CheckedChanged);
-            this.checkBox_T1_DiableCharger.MouseEnter += new System.EventHandler(this.checkBox_T1_DiableCharger_MouseEnter);
+            this.checkBox_T1_DisableCharger.AutoSize = true;
+            this.checkBox_T1_DisableCharger.Location = new System.Drawing.Point(10, 78);
+            this.checkBox_T1_DisableCharger.Name = "checkBox_T1_DisableCharger";
+            this.checkBox_T1_DisableCharger.Size = new System.Drawing.Size(150, 17);
+            this.checkBox_T1_DisableCharger.TabIndex = 4;
+            this.checkBox_T1_DisableCharger.Text = "Disable charger";
+            this.checkBox_T1_DisableCharger.UseVisualStyleBackColor = true;
+            this.checkBox_T1_DisableCharger.CheckedChanged += new System.EventHandler(this.checkBox_T1_DisableCharger_CheckedChanged);
+            this.checkBox_T1_DisableCharger.MouseEnter += new System.EventHandler(this.checkBox_T1_DisableCharger_MouseEnter);
             // 
             // checkBox_T1_ChargeCurrentTermination
             // 
@@ -1609,7 +1609,7 @@ namespace BQ2414x
             this.groupBox8.Controls.Add(this.radioButton_T2_ChargerMode);
             this.groupBox8.Controls.Add(this.radioButton_T2_BoostMode);
             this.groupBox8.Controls.Add(this.checkBox_T2_HighImpedanceMode);
-            this.groupBox8.Controls.Add(this.checkBox_T2_DiableCharger);
+            this.groupBox8.Controls.Add(this.checkBox_T2_DisableCharger);
             this.groupBox8.Controls.Add(this.checkBox_T2_ChargeCurrentTermination);
             this.groupBox8.Controls.Add(this.checkBox_T2_EnableOTGPin);
             this.groupBox8.Controls.Add(this.label16);
@@ -1698,17 +1698,17 @@ namespace BQ2414x
             this.checkBox_T2_HighImpedanceMode.CheckedChanged += new System.EventHandler(this.checkBox_T2_HighImpedanceMode_CheckedChanged);
             this.checkBox_T2_HighImpedanceMode.MouseEnter += new System.EventHandler(this.checkBox_T2_HighImpedanceMode_MouseEnter);
             // 
-            // checkBox_T2_DiableCharger
+            // checkBox_T2_DisableCharger
             // 
-            this.checkBox_T2_DiableCharger.AutoSize = true;
-            this.checkBox_T2_DiableCharger.Location = new System.Drawing.Point(10, 78);
-            this.checkBox_T2_DiableCharger.Name = "checkBox_T2_DiableCharger";
-            this.checkBox_T2_DiableCharger.Size = new System.Drawing.Size(150, 17);
-            this.checkBox_T2_DiableCharger.TabIndex = 4;
-            this.checkBox_T2_DiableCharger.Text = "Disable charger";
-            this.checkBox_T2_DiableCharger.UseVisualStyleBackColor = true;
-            this.checkBox_T2_DiableCharger.CheckedChanged += new System.EventHandler(this.checkBox_T2_DiableCharger_CheckedChanged);
-            this.checkBox_T2_DiableCharger.MouseEnter += new System.EventHandler(this.checkBox_T2_DiableCharger_MouseEnter);
+            this.checkBox_T2_DisableCharger.AutoSize = true;
+            this.checkBox_T2_DisableCharger.Location = new System.Drawing.Point(10, 78);
+            this.checkBox_T2_DisableCharger.Name = "checkBox_T2_DisableCharger";
+            this.checkBox_T2_DisableCharger.Size = new System.Drawing.Size(150, 17);
+            this.checkBox_T2_DisableCharger.TabIndex = 4;
+            this.checkBox_T2_DisableCharger.Text = "Disable charger";
+            this.checkBox_T2_DisableCharger.UseVisualStyleBackColor = true;
+            this.checkBox_T2_DisableCharger.CheckedChanged += new System.EventHandler(this.checkBox_T2_DisableCharger_CheckedChanged);
+            this.checkBox_T2_DisableCharger.MouseEnter += new System.EventHandler(this.checkBox_T2_DisableCharger_MouseEnter);
             // 
             // checkBox_T2_ChargeCurrentTermination
             // 

@@ -192,7 +192,7 @@ namespace BQ2414x.Tests
             var checks = new[]
             {
                 Tuple.Create("checkBox_T1_HighImpedanceMode", 1, 0x02),
-                Tuple.Create("checkBox_T1_DiableCharger", 1, 0x04),
+                Tuple.Create("checkBox_T1_DisableCharger", 1, 0x04),
                 Tuple.Create("checkBox_T1_ChargeCurrentTermination", 1, 0x08),
                 Tuple.Create("checkBox_T1_EnableOTGPin", 2, 0x01),
                 Tuple.Create("checkBox_T1_EnableStatPinFunction", 0, 0x40),
@@ -216,7 +216,7 @@ namespace BQ2414x.Tests
 
             Assert.Equal(1, Chip(T1Chip, 1) & 1);
             Assert.False(Combo("comboBox_T1_ChargeCurrent").Enabled);
-            Assert.False(Check("checkBox_T1_DiableCharger").Enabled);
+            Assert.False(Check("checkBox_T1_DisableCharger").Enabled);
             Assert.Equal(" Over Load", Find<ListBox>("listBox_T1_Fault").Items[2]);
 
             Find<RadioButton>("radioButton_T1_ChargerMode").Checked = true;
