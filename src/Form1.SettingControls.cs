@@ -596,7 +596,7 @@ namespace BQ2414x
             {
                 {
                     temp_state = 0;
-                    if (this.registers_T1.GetBitState(index, i) == Registers.BitStates.High)
+                    if (this.registers_T1.GetBitState(index, i) == Registers.BitStates.setHigh)
                     {
                         temp_state = 1;
                     }

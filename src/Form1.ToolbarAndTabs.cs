@@ -473,7 +473,7 @@ namespace BQ2414x
             for (i = 0; i < registers_T2.BitCount; i++)
             {
                 int j = 0;
-                if (registers_T2.GetBitState(index, i) == TI_Controls.Registers.Registers.BitStates.Val1) j = 1;
+                if (registers_T2.GetBitState(index, i) == TI_Controls.Registers.Registers.BitStates.setHigh) j = 1;
 
                 // k is this bit of the shadow register and j is the bit as currently drawn. Only a
                 // mismatch touches the colour.

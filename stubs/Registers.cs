@@ -37,7 +37,7 @@ namespace TI_Controls.Registers
 
     public class Registers : UserControl
     {
-        public enum BitStates { setLow, setHigh, High = setHigh, Val1 = setHigh }
+        public enum BitStates { setLow, setHigh }
 
         public enum BitColor { BackColor, Black, Red, Green, Blue, LightBlue, White, Hover, Synchronized, BitBlue }
 
