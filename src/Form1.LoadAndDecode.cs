@@ -699,7 +699,7 @@ namespace BQ2414x
 			// address is e.reg plus the offset. The value is stored before SetRegisterValue so
 			// that the control helpers below decode the new byte.
 			reg_T1[e.reg] = usb.ReadI2CByte(VBUS_I2C_Address, (byte)(e.reg + reg_offset_T1));
-			registers_T1.SetRegisterValue(e.reg, (long)reg_T1[e.reg]);
+			registers_T1.SetRegisterValue(e.reg, reg_T1[e.reg]);
 			// All eight bits of the register are set to blue after a read, to mark the value as
 			// just taken from the device.
 			for (int i = 0; i < 8; i++)

@@ -205,33 +205,29 @@ namespace BQ2414x
         {
             // The index lands in bits 4 to 6 (mask 0x70), so index 3 becomes 0x30; an index above
             // 7 would spill into bit 7, the reset bit.
-            int temp_int = this.comboBox_T1_ChargeCurrent.SelectedIndex << 4;
-            this.reg_T1[4] = (this.reg_T1[4] & ~0x70) | temp_int;
+            this.reg_T1[4] = (this.reg_T1[4] & ~0x70) | (this.comboBox_T1_ChargeCurrent.SelectedIndex << 4);
             this.registers_T1_controls(4, this.reg_T1[4]);
         }
         private void comboBox_T1_TerminationCurrent_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int temp_int = this.comboBox_T1_TerminationCurrent.SelectedIndex;
-            this.reg_T1[4] = (this.reg_T1[4] & ~0x7) | temp_int;
+            this.reg_T1[4] = (this.reg_T1[4] & ~0x7) | this.comboBox_T1_TerminationCurrent.SelectedIndex;
             this.registers_T1_controls(4, this.reg_T1[4]);
         }
         private void comboBox_T1_WeakBattThreshold_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Two bits at 4 and 5; indexes 0 to 3 fit.
-            int temp_int = this.comboBox_T1_WeakBattThreshold.SelectedIndex << 4;
-            this.reg_T1[1] = (this.reg_T1[1] & ~0x30) | temp_int;
+            this.reg_T1[1] = (this.reg_T1[1] & ~0x30) | (this.comboBox_T1_WeakBattThreshold.SelectedIndex << 4);
             this.registers_T1_controls(1, this.reg_T1[1]);
         }
         private void comboBox_T1_InputCurrentLimit_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Two bits at 6 and 7; index 3 gives 0xC0.
-            int temp_int = this.comboBox_T1_InputCurrentLimit.SelectedIndex << 6;
-            this.reg_T1[1] = (this.reg_T1[1] & ~0xc0) | temp_int;
+            this.reg_T1[1] = (this.reg_T1[1] & ~0xc0) | (this.comboBox_T1_InputCurrentLimit.SelectedIndex << 6);
             this.registers_T1_controls(1, this.reg_T1[1]);
         }
         private void comboBox_T1_BattRegulationVoltage_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int temp_int = (int)this.comboBox_T1_BattRegulationVoltage.SelectedIndex << 2;
+            int temp_int = this.comboBox_T1_BattRegulationVoltage.SelectedIndex << 2;
             // Index 47 gives 188 (0xBC), the highest code allowed; index 48 would give 192 and is
             // pulled back to 188, so higher entries all write the same code.
             if (temp_int > 188) temp_int = 188; // larger value than 4.44V is clamped to 4.44 actual max, so do not allow visualy
@@ -241,36 +237,31 @@ namespace BQ2414x
         private void comboBox_T1_SpecialChargeVoltage_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Lower three bits of register 5; indexes above 7 would reach into bit 3 and beyond.
-            int temp_int = (int)this.comboBox_T1_SpecialChargeVoltage.SelectedIndex;
-            this.reg_T1[5] = (this.reg_T1[5] & ~0x7) | temp_int;
+            this.reg_T1[5] = (this.reg_T1[5] & ~0x7) | this.comboBox_T1_SpecialChargeVoltage.SelectedIndex;
             this.registers_T1_controls(5, this.reg_T1[5]);
         }
         private void comboBox_T1_MaximumBatteryRegulationVoltage_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Lower nibble of register 6; the maximum charge current shares the upper nibble.
-            int temp_int = (int)this.comboBox_T1_MaximumBatteryRegulationVoltage.SelectedIndex;
-            this.reg_T1[6] = (this.reg_T1[6] & ~0xf) | temp_int;
+            this.reg_T1[6] = (this.reg_T1[6] & ~0xf) | this.comboBox_T1_MaximumBatteryRegulationVoltage.SelectedIndex;
             this.registers_T1_controls(6, this.reg_T1[6]);
         }
         private void comboBox_T1_MaximumChargeCurrent_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int temp_int = this.comboBox_T1_MaximumChargeCurrent.SelectedIndex << 4;
-            this.reg_T1[6] = (this.reg_T1[6] & ~0xf0) | temp_int;
+            this.reg_T1[6] = (this.reg_T1[6] & ~0xf0) | (this.comboBox_T1_MaximumChargeCurrent.SelectedIndex << 4);
             this.registers_T1_controls(6, this.reg_T1[6]);
         }
         private void comboBox_T1_OTGPinActiveAt_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 0 or 1 only; the shift puts it in bit 1, and index 2 would reach bit 2, the
             // lowest bit of the voltage field.
-            int temp_int = this.comboBox_T1_OTGPinActiveAt.SelectedIndex << 1;
-            this.reg_T1[2] = (this.reg_T1[2] & ~0x2) | temp_int;
+            this.reg_T1[2] = (this.reg_T1[2] & ~0x2) | (this.comboBox_T1_OTGPinActiveAt.SelectedIndex << 1);
             this.registers_T1_controls(2, this.reg_T1[2]);
         }
         private void comboBox_T1_ChargeCurrentSenseVoltage_SelectedIndexChanged(object sender, EventArgs e)
         {
             // A single bit at position 5 of register 5; only index 0 or 1 stays inside mask 0x20.
-            int temp_int = this.comboBox_T1_ChargeCurrentSenseVoltage.SelectedIndex << 5;
-            this.reg_T1[5] = (this.reg_T1[5] & ~0x20) | temp_int;
+            this.reg_T1[5] = (this.reg_T1[5] & ~0x20) | (this.comboBox_T1_ChargeCurrentSenseVoltage.SelectedIndex << 5);
             this.registers_T1_controls(5, this.reg_T1[5]);
         }
         /// <summary>
@@ -534,7 +525,7 @@ namespace BQ2414x
 
             // Index 2 shifts to 0x80; the field holds two bits, so indexes 0 to 3 are the only
             // ones that stay inside mask 0xC0.
-            int temp_int = (int)this.comboBox_T1_LEDS_Current.SelectedIndex << 6;
+            int temp_int = this.comboBox_T1_LEDS_Current.SelectedIndex << 6;
             this.reg_T1[7] = (this.reg_T1[7] & ~0xc0) | temp_int;
             this.reg_T2[7] = (this.reg_T2[7] & ~0xc0) | temp_int;
             this.registers_T1_controls(7, this.reg_T1[7]);
@@ -553,7 +544,7 @@ namespace BQ2414x
             this.comboBox_T2_LEDS_OnTime.SelectedIndex = this.comboBox_T1_LEDS_OnTime.SelectedIndex;
             this.comboBox_T2_LEDS_OnTime.SelectedIndexChanged += new System.EventHandler(this.comboBox_T2_LEDS_OnTime_SelectedIndexChanged);
 
-            int temp_int = (int)this.comboBox_T1_LEDS_OnTime.SelectedIndex << 2;
+            int temp_int = this.comboBox_T1_LEDS_OnTime.SelectedIndex << 2;
             this.reg_T1[7] = (this.reg_T1[7] & ~0xc) | temp_int;
             this.reg_T2[7] = (this.reg_T2[7] & ~0xc) | temp_int;
             this.registers_T1_controls(7, this.reg_T1[7]);
@@ -572,7 +563,7 @@ namespace BQ2414x
             this.comboBox_T2_LEDS_OffTime.SelectedIndex = this.comboBox_T1_LEDS_OffTime.SelectedIndex;
             this.comboBox_T2_LEDS_OffTime.SelectedIndexChanged += new System.EventHandler(this.comboBox_T2_LEDS_OffTime_SelectedIndexChanged);
             
-            int temp_int = (int)this.comboBox_T1_LEDS_OffTime.SelectedIndex;
+            int temp_int = this.comboBox_T1_LEDS_OffTime.SelectedIndex;
             this.reg_T1[7] = (this.reg_T1[7] & ~0x3) | temp_int;
             this.reg_T2[7] = (this.reg_T2[7] & ~0x3) | temp_int;
             this.registers_T1_controls(7, this.reg_T1[7]);
@@ -731,31 +722,27 @@ namespace BQ2414x
         {
             // On this chip the charge current field is four bits wide, bits 3 to 6 (mask 0x78),
             // not three bits at bit 4 as on T1; index 5 becomes 0x28.
-            int temp_int = this.comboBox_T2_ChargeCurrent.SelectedIndex << 3;
-            this.reg_T2[4] = (this.reg_T2[4] & ~0x78) | temp_int;
+            this.reg_T2[4] = (this.reg_T2[4] & ~0x78) | (this.comboBox_T2_ChargeCurrent.SelectedIndex << 3);
             this.registers_T2_controls(4, this.reg_T2[4]);
         }
         private void comboBox_T2_TerminationCurrent_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int temp_int = this.comboBox_T2_TerminationCurrent.SelectedIndex;
-            this.reg_T2[4] = (this.reg_T2[4] & ~0x7) | temp_int;
+            this.reg_T2[4] = (this.reg_T2[4] & ~0x7) | this.comboBox_T2_TerminationCurrent.SelectedIndex;
             this.registers_T2_controls(4, this.reg_T2[4]);
         }
         private void comboBox_T2_WeakBattThreshold_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int temp_int = this.comboBox_T2_WeakBattThreshold.SelectedIndex << 4;
-            this.reg_T2[1] = (this.reg_T2[1] & ~0x30) | temp_int;
+            this.reg_T2[1] = (this.reg_T2[1] & ~0x30) | (this.comboBox_T2_WeakBattThreshold.SelectedIndex << 4);
             this.registers_T2_controls(1, this.reg_T2[1]);
         }
         private void comboBox_T2_InputCurrentLimit_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int temp_int = this.comboBox_T2_InputCurrentLimit.SelectedIndex << 6;
-            this.reg_T2[1] = (this.reg_T2[1] & ~0xc0) | temp_int;
+            this.reg_T2[1] = (this.reg_T2[1] & ~0xc0) | (this.comboBox_T2_InputCurrentLimit.SelectedIndex << 6);
             this.registers_T2_controls(1, this.reg_T2[1]);
         }
         private void comboBox_T2_BattRegulationVoltage_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int temp_int = (int)this.comboBox_T2_BattRegulationVoltage.SelectedIndex << 2;
+            int temp_int = this.comboBox_T2_BattRegulationVoltage.SelectedIndex << 2;
             // Same clamp as T1: any shifted index above 188 (index 47) is written as 188.
             if (temp_int > 188) temp_int = 188; // larger value than 4.44V is clamped to 4.44 actual max, so do not allow visualy
             this.reg_T2[2] = (this.reg_T2[2] & ~0xfc) | temp_int;
@@ -763,32 +750,27 @@ namespace BQ2414x
         }
         private void comboBox_T2_SpecialChargeVoltage_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int temp_int = (int)this.comboBox_T2_SpecialChargeVoltage.SelectedIndex;
-            this.reg_T2[5] = (this.reg_T2[5] & ~0x7) | temp_int;
+            this.reg_T2[5] = (this.reg_T2[5] & ~0x7) | this.comboBox_T2_SpecialChargeVoltage.SelectedIndex;
             this.registers_T2_controls(5, this.reg_T2[5]);
         }
         private void comboBox_T2_MaximumBatteryRegulationVoltage_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int temp_int = (int)this.comboBox_T2_MaximumBatteryRegulationVoltage.SelectedIndex;
-            this.reg_T2[6] = (this.reg_T2[6] & ~0xf) | temp_int;
+            this.reg_T2[6] = (this.reg_T2[6] & ~0xf) | this.comboBox_T2_MaximumBatteryRegulationVoltage.SelectedIndex;
             this.registers_T2_controls(6, this.reg_T2[6]);
         }
         private void comboBox_T2_MaximumChargeCurrent_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int temp_int = this.comboBox_T2_MaximumChargeCurrent.SelectedIndex << 4;
-            this.reg_T2[6] = (this.reg_T2[6] & ~0xf0) | temp_int;
+            this.reg_T2[6] = (this.reg_T2[6] & ~0xf0) | (this.comboBox_T2_MaximumChargeCurrent.SelectedIndex << 4);
             this.registers_T2_controls(6, this.reg_T2[6]);
         }
         private void comboBox_T2_OTGPinActiveAt_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int temp_int = this.comboBox_T2_OTGPinActiveAt.SelectedIndex << 1;
-            this.reg_T2[2] = (this.reg_T2[2] & ~0x2) | temp_int;
+            this.reg_T2[2] = (this.reg_T2[2] & ~0x2) | (this.comboBox_T2_OTGPinActiveAt.SelectedIndex << 1);
             this.registers_T2_controls(2, this.reg_T2[2]);
         }
         private void comboBox_T2_ChargeCurrentSenseVoltage_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int temp_int = this.comboBox_T2_ChargeCurrentSenseVoltage.SelectedIndex << 5;
-            this.reg_T2[5] = (this.reg_T2[5] & ~0x20) | temp_int;
+            this.reg_T2[5] = (this.reg_T2[5] & ~0x20) | (this.comboBox_T2_ChargeCurrentSenseVoltage.SelectedIndex << 5);
             this.registers_T2_controls(5, this.reg_T2[5]);
         }
         private void button_T2_ChargerInResetMode_Click(object sender, EventArgs e)
