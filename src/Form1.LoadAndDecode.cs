@@ -155,9 +155,8 @@ namespace BQ2414x
 				// The list index must equal the register code. Entry i reads 3.5 + 0.02 * i, so
 				// index 0 is "3.50 V" and index 47 is "4.44 V". F2 keeps two decimals, so rounding
 				// of the double never shows.
-				double foo = 3.5 + (i * 0.02);
-				string s1 = foo.ToString("F2") + " V";
-				comboBox_T1_BattRegulationVoltage.Items.Add(s1);
+				double voltage = 3.5 + (i * 0.02);
+				comboBox_T1_BattRegulationVoltage.Items.Add(voltage.ToString("F2") + " V");
 			}
 
 			comboBox_T2_RSense.SelectedIndex = 0;
@@ -237,9 +236,8 @@ namespace BQ2414x
 
 			for (int i = 0; i <= 47; i++)
 			{
-				double foo = 3.5 + (i * 0.02);
-				string s1 = foo.ToString("F2") + " V";
-				comboBox_T2_BattRegulationVoltage.Items.Add(s1);
+				double voltage = 3.5 + (i * 0.02);
+				comboBox_T2_BattRegulationVoltage.Items.Add(voltage.ToString("F2") + " V");
 			}
 
 			this.registers_T3_G3.BitClicked += new Registers.BitClickedDelegate(this.registers_T3_G3_BitClicked);

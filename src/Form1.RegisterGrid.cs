@@ -154,8 +154,7 @@ namespace BQ2414x
             // per-register handler ignores sender, so null is passed.
             for (int i = 0; i < this.registers_T1.RegCount; i++)
             {
-                var r = new TI_Controls.Registers.RegisterEvent(i);
-                this.registers_T1_ReadRegister(null, r);
+                this.registers_T1_ReadRegister(null, new TI_Controls.Registers.RegisterEvent(i));
             }
         }
 
@@ -163,8 +162,7 @@ namespace BQ2414x
         {
             for (int i = 0; i < this.registers_T2.RegCount; i++)
             {
-                var r = new TI_Controls.Registers.RegisterEvent(i);
-                this.registers_T2_ReadRegister(null, r);
+                this.registers_T2_ReadRegister(null, new TI_Controls.Registers.RegisterEvent(i));
             }
         }
 
@@ -172,8 +170,7 @@ namespace BQ2414x
         {
             for (int i = 0; i < this.registers_T3_G3.RegCount; i++)
             {
-                var r = new TI_Controls.Registers.RegisterEvent(i);
-                this.registers_T3_G3_ReadRegister(null, r);
+                this.registers_T3_G3_ReadRegister(null, new TI_Controls.Registers.RegisterEvent(i));
             }
             
         }
@@ -182,8 +179,7 @@ namespace BQ2414x
         {
             for (int i = 0; i < this.registers_T3_G4.RegCount; i++)
             {
-                var r = new TI_Controls.Registers.RegisterEvent(i);
-                this.registers_T3_G4_ReadRegister(null, r);
+                this.registers_T3_G4_ReadRegister(null, new TI_Controls.Registers.RegisterEvent(i));
             }
 
         }
@@ -215,8 +211,7 @@ namespace BQ2414x
             // own entry.
             for (int i = 0; i < this.registers_T1.RegCount; i++)
             {
-                var r = new TI_Controls.Registers.RegisterEvent(i);
-                this.registers_T1_WriteRegister(null, r);
+                this.registers_T1_WriteRegister(null, new TI_Controls.Registers.RegisterEvent(i));
             }
         }
 
@@ -224,8 +219,7 @@ namespace BQ2414x
         {
             for (int i = 0; i < this.registers_T2.RegCount; i++)
             {
-                var r = new TI_Controls.Registers.RegisterEvent(i);
-                this.registers_T2_WriteRegister(null, r);
+                this.registers_T2_WriteRegister(null, new TI_Controls.Registers.RegisterEvent(i));
             }
         }
 
@@ -233,8 +227,7 @@ namespace BQ2414x
         {
             for (int i = 0; i < this.registers_T3_G3.RegCount; i++)
             {
-                var r = new TI_Controls.Registers.RegisterEvent(i);
-                this.registers_T3_G3_WriteRegister(null, r);
+                this.registers_T3_G3_WriteRegister(null, new TI_Controls.Registers.RegisterEvent(i));
             }
             
         }
@@ -243,8 +236,7 @@ namespace BQ2414x
         {
             for (int i = 0; i < this.registers_T3_G4.RegCount; i++)
             {
-                var r = new TI_Controls.Registers.RegisterEvent(i);
-                this.registers_T3_G4_WriteRegister(null, r);
+                this.registers_T3_G4_WriteRegister(null, new TI_Controls.Registers.RegisterEvent(i));
             }
 
         }
@@ -361,8 +353,7 @@ namespace BQ2414x
             // requested.
             if (toolStripComboBox_WriteMode.SelectedIndex == 1)
             {
-                TI_Controls.Registers.RegisterEvent r = new TI_Controls.Registers.RegisterEvent(e.reg);
-                this.registers_T1_WriteRegister(null, r);
+                this.registers_T1_WriteRegister(null, new TI_Controls.Registers.RegisterEvent(e.reg));
             }
         }
 
@@ -450,8 +441,7 @@ namespace BQ2414x
             // reg_T2 until a later write.
             if (toolStripComboBox_WriteMode.SelectedIndex == 1)
             {
-                TI_Controls.Registers.RegisterEvent r = new TI_Controls.Registers.RegisterEvent(e.reg);
-                this.registers_T2_WriteRegister(null, r);
+                this.registers_T2_WriteRegister(null, new TI_Controls.Registers.RegisterEvent(e.reg));
             }
         }
 
@@ -481,8 +471,7 @@ namespace BQ2414x
             // so there is no callback guard before the write.
             if (toolStripComboBox_WriteMode.SelectedIndex == 1)
             {
-                TI_Controls.Registers.RegisterEvent r = new TI_Controls.Registers.RegisterEvent(e.reg);
-                this.registers_T3_G3_WriteRegister(null, r);
+                this.registers_T3_G3_WriteRegister(null, new TI_Controls.Registers.RegisterEvent(e.reg));
             }
         }
 
@@ -511,8 +500,7 @@ namespace BQ2414x
             // Immediate write only in the second write mode, as for the other sets.
             if (toolStripComboBox_WriteMode.SelectedIndex == 1)
             {
-                TI_Controls.Registers.RegisterEvent r = new TI_Controls.Registers.RegisterEvent(e.reg);
-                this.registers_T3_G4_WriteRegister(null, r);
+                this.registers_T3_G4_WriteRegister(null, new TI_Controls.Registers.RegisterEvent(e.reg));
             }
         }
 

@@ -616,8 +616,7 @@ namespace BQ2414x
             {
                 // The write handler is called directly with a null sender and an event that
                 // carries only the register index.
-                RegisterEvent REvent = new RegisterEvent(index);
-                this.registers_T1_WriteRegister(null, REvent);
+                this.registers_T1_WriteRegister(null, new RegisterEvent(index));
             }
         }
 

@@ -500,8 +500,7 @@ namespace BQ2414x
             // other index only the view changes.
             if (toolStripComboBox_WriteMode.SelectedIndex == 1)
             {
-                TI_Controls.Registers.RegisterEvent reevent = new TI_Controls.Registers.RegisterEvent(index);
-                registers_T2_WriteRegister(null, reevent);
+                registers_T2_WriteRegister(null, new TI_Controls.Registers.RegisterEvent(index));
             }
         }
     }
