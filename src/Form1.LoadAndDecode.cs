@@ -42,7 +42,7 @@ namespace BQ2414x
 		private void Form1_Load(object sender, EventArgs e)
 		{
 			// With CustomerVersion set, the register-map tab is removed from view. Its register
-			// controls still exist and are wired up at 216.
+			// controls still exist and are wired up below.
 			if (CustomerVersion)
 				TabControl1.TabPages.Remove(T3);
 
@@ -616,7 +616,7 @@ namespace BQ2414x
 			comboBox_T2_SpecialChargeVoltage.SelectedIndex = value;
 
 			// On this variant the CD pin is decoded from bit 6 and the VBUS text from bit 3. This
-			// is the reverse of T1, and it matches the AddControl calls at 201 and 203.
+			// is the reverse of T1, and it matches T2's AddControl calls in Form1_Load.
 			value = (reg_T2[5] >> 6) & 0x01;
 			if (value == 1)
 				textBox2_T2_CDPin.Text = "True";
@@ -700,7 +700,7 @@ namespace BQ2414x
 			registers_T1.SetRegisterValue(e.reg, reg_T1[e.reg]);
 			// All eight bits of the register are set to blue after a read, to mark the value as
 			// just taken from the device.
-			for (int i = 0; i < 8; i++)
+			for (int i = 0; i < registers_T1.BitCount; i++)
 				registers_T1.ModifyBitColor(e.reg, i, Registers.Registers.BitColor.BitBlue);
 
 

@@ -21,7 +21,7 @@ namespace BQ2414x
             // only the low 8 bits of the sum.
             reg_T2[e.reg] = usb.ReadI2CByte(this.VIN_I2C_Address, (byte)(e.reg + reg_offset_T2));
             this.registers_T2.SetRegisterValue(e.reg, reg_T2[e.reg]);
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < this.registers_T2.BitCount; i++)
             {
                 // After a read, all eight bits show Synchronized, since the grid now matches the
                 // chip.
@@ -80,7 +80,7 @@ namespace BQ2414x
             // offset into the chip's register map.
             reg_T3_G3[e.reg] = usb.ReadI2CByte(this.VIN_I2C_Address, (byte)(e.reg + reg_offset_T3_G3));
             this.registers_T3_G3.SetRegisterValue(e.reg, reg_T3_G3[e.reg]);
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < this.registers_T3_G3.BitCount; i++)
             {
                 this.registers_T3_G3.ModifyBitColor(e.reg, i, TI_Controls.Registers.Registers.BitColor.Synchronized);
             }
@@ -92,7 +92,7 @@ namespace BQ2414x
         {
             reg_T3_G4[e.reg] = usb.ReadI2CByte(this.VIN_I2C_Address, (byte)(e.reg + reg_offset_T3_G4));
             this.registers_T3_G4.SetRegisterValue(e.reg, reg_T3_G4[e.reg]);
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < this.registers_T3_G4.BitCount; i++)
             {
                 this.registers_T3_G4.ModifyBitColor(e.reg, i, TI_Controls.Registers.Registers.BitColor.Synchronized);
             }
@@ -107,7 +107,7 @@ namespace BQ2414x
             usb.WriteI2CByte(this.VBUS_I2C_Address, (byte)(e.reg + reg_offset_T1), (byte)(reg_T1[e.reg]));
             // After a write, all eight bits are marked Synchronized. This replaces any LightBlue
             // marks left by clicks, because the chip now holds the shown value.
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < this.registers_T1.BitCount; i++)
             {
                 this.registers_T1.ModifyBitColor(e.reg, i, TI_Controls.Registers.Registers.BitColor.Synchronized);
             }
@@ -118,7 +118,7 @@ namespace BQ2414x
         private void registers_T2_WriteRegister(object sender, TI_Controls.Registers.RegisterEvent e)
         {
             usb.WriteI2CByte(this.VIN_I2C_Address, (byte)(e.reg + reg_offset_T2), (byte)(reg_T2[e.reg]));
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < this.registers_T2.BitCount; i++)
             {
                 this.registers_T2.ModifyBitColor(e.reg, i, TI_Controls.Registers.Registers.BitColor.Synchronized);
             }
@@ -129,7 +129,7 @@ namespace BQ2414x
         private void registers_T3_G3_WriteRegister(object sender, TI_Controls.Registers.RegisterEvent e)
         {
             usb.WriteI2CByte(this.VIN_I2C_Address, (byte)(e.reg + reg_offset_T3_G3), (byte)(reg_T3_G3[e.reg]));
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < this.registers_T3_G3.BitCount; i++)
             {
                 this.registers_T3_G3.ModifyBitColor(e.reg, i, TI_Controls.Registers.Registers.BitColor.Synchronized);
             }
@@ -140,7 +140,7 @@ namespace BQ2414x
         private void registers_T3_G4_WriteRegister(object sender, TI_Controls.Registers.RegisterEvent e)
         {
             usb.WriteI2CByte(this.VIN_I2C_Address, (byte)(e.reg + reg_offset_T3_G4), (byte)(reg_T3_G4[e.reg]));
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < this.registers_T3_G4.BitCount; i++)
             {
                 this.registers_T3_G4.ModifyBitColor(e.reg, i, TI_Controls.Registers.Registers.BitColor.Synchronized);
             }
@@ -338,7 +338,7 @@ namespace BQ2414x
                 // nothing is sent to the VIN device at this point.
                 reg_T2[7] = reg_T1[7];
                 this.registers_T2.SetRegisterValue(7, reg_T2[7]);
-                for (int i = 0; i < 8; i++)
+                for (int i = 0; i < this.registers_T2.BitCount; i++)
                 {
                     this.registers_T2.ModifyBitColor(7, i, TI_Controls.Registers.Registers.BitColor.Synchronized);
                 }
@@ -429,7 +429,7 @@ namespace BQ2414x
                 // device from here.
                 reg_T1[7] = reg_T2[7];
                 this.registers_T1.SetRegisterValue(7, reg_T1[7]);
-                for (int i = 0; i < 8; i++)
+                for (int i = 0; i < this.registers_T1.BitCount; i++)
                 {
                     this.registers_T1.ModifyBitColor(7, i, TI_Controls.Registers.Registers.BitColor.Synchronized);
                 }
@@ -513,7 +513,7 @@ namespace BQ2414x
         {
             for (int reg = 0; reg < this.registers_T1.RegCount; reg++)
             {
-                for (int bit = 0; bit <= 7; bit++)
+                for (int bit = 0; bit < this.registers_T1.BitCount; bit++)
                 {
                     this.registers_T1.ModifyBitColor(reg, bit, TI_Controls.Registers.Registers.BitColor.BackColor);
                 }
@@ -728,7 +728,7 @@ namespace BQ2414x
         {
             for (int reg = 0; reg < this.registers_T2.RegCount; reg++)
             {
-                for (int bit = 0; bit <= 7; bit++)
+                for (int bit = 0; bit < this.registers_T2.BitCount; bit++)
                 {
                     this.registers_T2.ModifyBitColor(reg, bit, TI_Controls.Registers.Registers.BitColor.BackColor);
                 }
